@@ -1,0 +1,110 @@
+using SYTERIA.GoPalFavoriten.Common;
+using System.Windows.Forms;
+using SYTERIA.GoPalFavoriten.Common.DataSets.Destinations;
+using System.Runtime.InteropServices;
+using SYTERIA.GoPalFavoriten.Common.tools;
+using SYTERIA.GoPalFavoriten.Common.Enumerationen;
+
+namespace SYTERIA.GoPalFavoriten.Services
+{
+    [ComVisible(true)]
+    public class OpenStreetMapService : IMapProviderService
+    {
+        private double latitudeFromMap;
+        private double longitudeFromMap;
+        private bool mapFertig;
+        private WebBrowser browserKarte;
+        private bool mouseClickOk;
+
+        public OpenStreetMapService()
+        {
+
+        }
+
+        public void Init(double longitude, double latidute, int zoom)
+        {
+
+        }
+        public void ResizeTheMap()
+        {
+
+        }
+        public void SetPinInMap(string name, double latitude, double longitude, bool clearOldPins)
+        {
+            
+        }
+        public void ShowAllPinsInMap()
+        {
+
+        }
+        public void ClearAllPins()
+        {
+
+        }
+        public void CenterMap(double latitude, double longitude)
+        {
+
+        }
+        public void SearchAddressInMap(string address)
+        {
+
+        }
+        public void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin)
+        {
+
+        }
+        public void ShowTrackInMap(UserTracksDataTable userTracks)
+        {
+
+        }
+        public bool IsConnectionAvailable()
+        {
+            return GetInternetConnectionState.IsConnectedToInternet();
+        }
+        public void ShowPointsAsRoute(RoutenDataTable route)
+        {
+
+        }
+        public void LoadMapCompleted()
+        {
+            mapFertig = true;
+        }
+        public void NewPositionFromMap(double latitude, double longitude)
+        {
+            latitudeFromMap = latitude;
+            longitudeFromMap = longitude;
+        }
+
+        #region Accessor
+        public WebBrowser BrowserKarte
+        {
+            get { return browserKarte; }
+            set { browserKarte = value; }
+        }
+        public bool MapFertig
+        {
+            get { return mapFertig; }
+            set { mapFertig = value; }
+        }
+        public double LatitudeFromMap
+        {
+            get { return latitudeFromMap; }
+            set { latitudeFromMap = value; }
+        }
+        public double LongitudeFromMap
+        {
+            get { return longitudeFromMap; }
+            set { longitudeFromMap = value; }
+        }
+        public string HtmlFile
+        {
+            get { return "gopal4favoritengoogleearth.html/"; }
+        }
+        public bool MouseClickOk
+        {
+            get { return mouseClickOk; }
+            set { mouseClickOk = value; }
+        }
+        #endregion
+    }
+}
