@@ -1,8 +1,8 @@
 using SYTERIA.GoPalFavoriten.Common;
 using System.Windows.Forms;
-using SYTERIA.GoPalFavoriten.Common.DataSets.Destinations;
+using static SYTERIA.GoPalFavoriten.Common.DataSets.Destinations;
 using System.Runtime.InteropServices;
-using SYTERIA.GoPalFavoriten.Common.tools;
+//using SYTERIA.GoPalFavoriten.Common.tools;
 using SYTERIA.GoPalFavoriten.Common.Enumerationen;
 
 namespace SYTERIA.GoPalFavoriten.Services

@@ -1,7 +1,7 @@
 #region using
 using System;
 using System.Data;
-using SYTERIA.GoPalFavoriten.Common.DataSets.Destinations;
+using static SYTERIA.GoPalFavoriten.Common.DataSets.Destinations;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using SYTERIA.GoPalFavoriten.Common;

@@ -10,7 +10,7 @@ using System.Xml;
 using SYTERIA.BaseControls.MiscellaneousClasses;
 using SYTERIA.GoPalFavoriten.Common.DataSets;
 using SYTERIA.GoPalFavoriten.Common.Enumerationen;
-using SYTERIA.GoPalFavoriten.Common.Interfaces;
+//using SYTERIA.GoPalFavoriten.Common.Interfaces;
 
 #endregion
 
@@ -680,11 +680,11 @@ namespace SYTERIA.GoPalFavoriten.Services
                                                            destinationRow.longitude.ToString().Replace(
                                                                decimalSeperator, "."));
                     XmlAttribute coordinatesMercatorXAttribute = xmlDocument.CreateAttribute("mercatorx");
-                    coordinatesMercatorXAttribute.Value = manager.LatitudeMercatorUmrechnen(destinationRow.longitude).
+                    coordinatesMercatorXAttribute.Value = manager.LongitudeMercatorUmrechnen(destinationRow.longitude).
                         ToString();
                     coordinatesNode.Attributes.Append(coordinatesMercatorXAttribute);
                     XmlAttribute coordinatesMercatorYAttribute = xmlDocument.CreateAttribute("mercatory");
-                    coordinatesMercatorYAttribute.Value = manager.LongitudeMercatorUmrechnen(destinationRow.latitude).
+                    coordinatesMercatorYAttribute.Value = manager.LatitudeMercatorUmrechnen(destinationRow.latitude).
                         ToString();
                     coordinatesNode.Attributes.Append(coordinatesMercatorYAttribute);
                     destNode.AppendChild(coordinatesNode);
@@ -748,11 +748,11 @@ namespace SYTERIA.GoPalFavoriten.Services
                         }
                     }
                     XmlAttribute destLatitudeAttribute = xmlDocument.CreateAttribute("Latitude");
-                    destLatitudeAttribute.Value = manager.LongitudeMercatorUmrechnen(destinationRow.latitude).
+                    destLatitudeAttribute.Value = manager.LatitudeMercatorUmrechnen(destinationRow.latitude).
                         ToString();
                     destNode.Attributes.Append(destLatitudeAttribute);
                     XmlAttribute destLongitudeAttribute = xmlDocument.CreateAttribute("Longitude");
-                    destLongitudeAttribute.Value = manager.LatitudeMercatorUmrechnen(destinationRow.longitude).
+                    destLongitudeAttribute.Value = manager.LongitudeMercatorUmrechnen(destinationRow.longitude).
                         ToString();
                     destNode.Attributes.Append(destLongitudeAttribute);
                     if (zaehler0)

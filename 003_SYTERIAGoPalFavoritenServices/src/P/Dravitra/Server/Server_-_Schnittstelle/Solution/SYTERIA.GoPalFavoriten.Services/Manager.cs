@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 
 using SYTERIA.GoPalFavoriten.Common.DataSets;
+using SyteriaNETGoPalTableAdapters = SYTERIA.GoPalFavoriten.Common.DataSets.SyteriaNETGoPalTableAdapters;
 using SYTERIA.GoPalFavoriten.Common.Enumerationen;
 using SYTERIA.GoPalFavoriten.Common.WeitereKlassen;
 

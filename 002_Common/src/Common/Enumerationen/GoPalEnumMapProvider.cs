@@ -1,0 +1,13 @@
+namespace SYTERIA.GoPalFavoriten.Common.Enumerationen
+{
+    /// <summary>
+    /// Kartenanbieter (Programmparameter MapProvider)
+    /// </summary>
+    public enum GoPalEnumMapProvider
+    {
+        GoogleMap,
+        VirtualEarth,
+        OpenStreetMap,
+        Offline
+    }
+}
