@@ -75,7 +75,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 			double minuten1 = double.MinValue;
 			double minuten2 = double.MinValue;
 			double sekunden = double.MinValue;
-			manager.GradAusAbsolut(breite, ref grade1, ref grade2, ref minuten1, ref minuten2, ref sekunden);
+			manager.GradAusAbsolut(breite, out grade1, out grade2, out minuten1, out minuten2, out sekunden);
 			if (noedit.Name != "txtBreiteGradE1") txtBreiteGradE1.Text = grade1.ToString();
 			if (noedit.Name != "txtBreiteMinuteE1") txtBreiteMinuteE1.Text = minuten1.ToString();
 			if (noedit.Name != "txtBreiteSekundenE1") txtBreiteSekundenE1.Text = sekunden.ToString();
@@ -101,7 +101,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 			double minuten1 = double.MinValue;
 			double minuten2 = double.MinValue;
 			double sekunden = double.MinValue;
-			manager.GradAusAbsolut(laenge, ref grade1, ref grade2, ref minuten1, ref minuten2, ref sekunden);
+			manager.GradAusAbsolut(laenge, out grade1, out grade2, out minuten1, out minuten2, out sekunden);
 			if (noedit.Name != "txtLaengeGradE1") txtLaengeGradE1.Text = grade1.ToString();
 			if (noedit.Name != "txtLaengeMinuteE1") txtLaengeMinuteE1.Text = minuten1.ToString();
 			if (noedit.Name != "txtLaengeSekundenE1") txtLaengeSekundenE1.Text = sekunden.ToString();

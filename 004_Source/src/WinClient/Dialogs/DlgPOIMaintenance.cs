@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Globalization;
 using SYTERIA.BaseControls.Forms;
 using SYTERIA.GoPalFavoriten.Services;
-using SYTERIA.GoPalFavoriten.WinClient.ReportingEngine;
+//using SYTERIA.GoPalFavoriten.WinClient.ReportingEngine;
 using SYTERIA.GoPalFavoriten.Common.DataSets;
 using SYTERIA.GoPalFavoriten.Common.DataSets.SyteriaNETGoPalTableAdapters;
 using SYTERIA.GoPalFavoriten.Common.Enumerationen;

@@ -4,7 +4,7 @@ using SYTERIA.BaseControls.Controls;
 using SYTERIA.GoPalFavoriten.Common.Enumerationen;
 using SYTERIA.GoPalFavoriten.Common.WeitereKlassen;
 using SYTERIA.GoPalFavoriten.Services;
-using SYTERIA.GoPalFavoriten.WinClient.ReportingEngine;
+//using SYTERIA.GoPalFavoriten.WinClient.ReportingEngine;
 
 namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
     public partial class CtrlAdressData : BaseUserControl {
