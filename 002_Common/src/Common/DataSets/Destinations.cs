@@ -1960,11 +1960,11 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string poiAdditionalInfo {
                 get {
-                    try {
-                        return ((string)(this[this.tableGarminFavoriten.poiAdditionalInfoColumn]));
+                    if (this.IsNull(this.tableGarminFavoriten.poiAdditionalInfoColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte poiAdditionalInfo in Tabelle GarminFavoriten ist DBNull.", e);
+                    else {
+                        return ((string)(this[this.tableGarminFavoriten.poiAdditionalInfoColumn]));
                     }
                 }
                 set {
@@ -2015,11 +2015,11 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string name {
                 get {
-                    try {
-                        return ((string)(this[this.tableGarminRouten.nameColumn]));
+                    if (this.IsNull(this.tableGarminRouten.nameColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte name in Tabelle GarminRouten ist DBNull.", e);
+                    else {
+                        return ((string)(this[this.tableGarminRouten.nameColumn]));
                     }
                 }
                 set {
@@ -2060,11 +2060,11 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string poiAdditionalInfo {
                 get {
-                    try {
-                        return ((string)(this[this.tableGarminRouten.poiAdditionalInfoColumn]));
+                    if (this.IsNull(this.tableGarminRouten.poiAdditionalInfoColumn)) {
+                        return string.Empty;
                     }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte poiAdditionalInfo in Tabelle GarminRouten ist DBNull.", e);
+                    else {
+                        return ((string)(this[this.tableGarminRouten.poiAdditionalInfoColumn]));
                     }
                 }
                 set {
