@@ -254,6 +254,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.grdRoutenStamm.Dock = System.Windows.Forms.DockStyle.Top;
             this.grdRoutenStamm.Name = "grdRoutenStamm";
             this.grdRoutenStamm.Size = new System.Drawing.Size(300, 70);
+            this.grdRoutenStamm.AllowUserToAddRows = false;
             this.grdRoutenStamm.TabIndex = 1;
             // 
             // btnPunktEinfuegen
@@ -269,6 +270,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             // 
             this.grdRouten.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grdRouten.Name = "grdRouten";
+            this.grdRouten.AllowUserToAddRows = false;
             this.grdRouten.TabIndex = 1;
             // 
             // trvTracks

@@ -105,34 +105,39 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         private void bindeFelder()
         {
-            this.txtName.DataBindings.Add("Text", this.destinationsBS, "name");
-            this.cbxTyp.DataBindings.Add("SelectedValue", this.destinationsBS, "type");
-            this.ctrlAdressDataFavorit.TxtStrasse.DataBindings.Add("Text", this.destinationsBS, "street");
-            this.ctrlAdressDataFavorit.TxtHausnummer.DataBindings.Add("Text", this.destinationsBS, "hnr");
-            this.ctrlAdressDataFavorit.TxtPLZ.DataBindings.Add("Text", this.destinationsBS, "zip");
-            this.ctrlAdressDataFavorit.TxtOrt.DataBindings.Add("Text", this.destinationsBS, "city");
+            binde(this.txtName, "Text", this.destinationsBS, "name");
+            binde(this.cbxTyp, "SelectedValue", this.destinationsBS, "type");
+            binde(this.ctrlAdressDataFavorit.TxtStrasse, "Text", this.destinationsBS, "street");
+            binde(this.ctrlAdressDataFavorit.TxtHausnummer, "Text", this.destinationsBS, "hnr");
+            binde(this.ctrlAdressDataFavorit.TxtPLZ, "Text", this.destinationsBS, "zip");
+            binde(this.ctrlAdressDataFavorit.TxtOrt, "Text", this.destinationsBS, "city");
             bindeLand(this.ctrlAdressDataFavorit.CbxCountryCode, this.destinationsBS);
-            this.ctrlKoordinatenFavorit.TxtBreiteDezimal.DataBindings.Add("Text", this.destinationsBS, "latitude");
-            this.ctrlKoordinatenFavorit.TxtLaengeDezimal.DataBindings.Add("Text", this.destinationsBS, "longitude");
-            this.txtZusatz.DataBindings.Add("Text", this.destinationsBS, "poiAdditionalInfo");
-            this.txtTelefon.DataBindings.Add("Text", this.destinationsBS, "poiTelephoneNumber");
+            binde(this.ctrlKoordinatenFavorit.TxtBreiteDezimal, "Text", this.destinationsBS, "latitude");
+            binde(this.ctrlKoordinatenFavorit.TxtLaengeDezimal, "Text", this.destinationsBS, "longitude");
+            binde(this.txtZusatz, "Text", this.destinationsBS, "poiAdditionalInfo");
+            binde(this.txtTelefon, "Text", this.destinationsBS, "poiTelephoneNumber");
 
-            this.cbxPoiTyp.DataBindings.Add("SelectedValue", this.meinePoisBS, "poiType");
-            this.txtPoiName.DataBindings.Add("Text", this.meinePoisBS, "poiName");
-            this.ctrlAdressDataPoi.TxtStrasse.DataBindings.Add("Text", this.meinePoisBS, "street");
-            this.ctrlAdressDataPoi.TxtHausnummer.DataBindings.Add("Text", this.meinePoisBS, "hnr");
-            this.ctrlAdressDataPoi.TxtPLZ.DataBindings.Add("Text", this.meinePoisBS, "zip");
-            this.ctrlAdressDataPoi.TxtOrt.DataBindings.Add("Text", this.meinePoisBS, "city");
+            binde(this.cbxPoiTyp, "SelectedValue", this.meinePoisBS, "poiType");
+            binde(this.txtPoiName, "Text", this.meinePoisBS, "poiName");
+            binde(this.ctrlAdressDataPoi.TxtStrasse, "Text", this.meinePoisBS, "street");
+            binde(this.ctrlAdressDataPoi.TxtHausnummer, "Text", this.meinePoisBS, "hnr");
+            binde(this.ctrlAdressDataPoi.TxtPLZ, "Text", this.meinePoisBS, "zip");
+            binde(this.ctrlAdressDataPoi.TxtOrt, "Text", this.meinePoisBS, "city");
             bindeLand(this.ctrlAdressDataPoi.CbxCountryCode, this.meinePoisBS);
-            this.ctrlKoordinatenPoi.TxtBreiteDezimal.DataBindings.Add("Text", this.meinePoisBS, "latitude");
-            this.ctrlKoordinatenPoi.TxtLaengeDezimal.DataBindings.Add("Text", this.meinePoisBS, "longitude");
-            this.txtPoiTelefon.DataBindings.Add("Text", this.meinePoisBS, "poiTelephoneNmber");
+            binde(this.ctrlKoordinatenPoi.TxtBreiteDezimal, "Text", this.meinePoisBS, "latitude");
+            binde(this.ctrlKoordinatenPoi.TxtLaengeDezimal, "Text", this.meinePoisBS, "longitude");
+            binde(this.txtPoiTelefon, "Text", this.meinePoisBS, "poiTelephoneNmber");
 
             this.destinationsBS.Filter = "id = 0";
             this.meinePoisBS.Filter = "poiid = 0";
-            this.grdRoutenStamm.DataSource = this.destinationsDS.RoutenStamm;
-            this.grdRouten.DataSource = new DataView(this.destinationsDS.Routen, null, "id", DataViewRowState.CurrentRows);
-            this.grdTracks.DataSource = this.destinationsDS.UserTracks;
+        }
+
+        /// <summary>
+        /// Feld an eine Spalte binden; die Spalte wird bei jeder Aenderung geschrieben
+        /// </summary>
+        private static void binde(Control feld, string eigenschaft, BindingSource quelle, string spalte)
+        {
+            feld.DataBindings.Add(eigenschaft, quelle, spalte, true, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         /// <summary>
@@ -140,7 +145,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         /// </summary>
         private static void bindeLand(ComboBox land, BindingSource quelle)
         {
-            Binding binding = new Binding("SelectedValue", quelle, "countryCode");
+            Binding binding = new Binding("SelectedValue", quelle, "countryCode", true, DataSourceUpdateMode.OnPropertyChanged);
             binding.Format += delegate(object sender, ConvertEventArgs e) { if (e.Value is long) e.Value = Convert.ToInt32(e.Value); };
             land.DataBindings.Add(binding);
         }
@@ -361,7 +366,15 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             if (e.Node.Tag == null) return;
             this.xmlManager.LeseRoute((string)e.Node.Tag, this.destinationsDS);
-            this.routeNameAlt = this.destinationsDS.RoutenStamm.Count > 0 ? this.destinationsDS.RoutenStamm[0].Name : string.Empty;
+            this.routeNameAlt = string.Empty;
+            if (this.destinationsDS.RoutenStamm.Count > 0)
+            {
+                // Name = Dateiname ohne Pfad, auch wenn der Pfad nicht mit \ getrennt ist
+                this.destinationsDS.RoutenStamm[0].Name = e.Node.Text;
+                this.destinationsDS.RoutenStamm.AcceptChanges();
+                this.routeNameAlt = e.Node.Text;
+            }
+            this.zeigeRoute();
             if (this.mapService.MapFertig) this.mapService.ShowPointsAsRoute(this.destinationsDS.Routen);
         }
 
@@ -369,6 +382,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             if (e.Node.Tag == null) return;
             this.xmlManager.leseUserTrack((string)e.Node.Tag, this.destinationsDS);
+            this.grdTracks.DataSource = null;
+            this.grdTracks.DataSource = this.destinationsDS.UserTracks;
             if (this.mapService.MapFertig) this.mapService.ShowTrackInMap(this.destinationsDS.UserTracks);
         }
 
@@ -484,7 +499,6 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             this.destinationsBS.EndEdit();
             this.meinePoisBS.EndEdit();
-            this.Validate();
             DataTable[] tabellen;
             switch (this.tabMain.SelectedIndex)
             {
@@ -589,6 +603,19 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             stamm.Name = this.konstanten.NeueRoute;
             this.destinationsDS.RoutenStamm.Rows.Add(stamm);
             this.routeNameAlt = string.Empty;
+            this.zeigeRoute();
+        }
+
+        /// <summary>
+        /// Optionen und Punkte der Route in die Tabellen; von den Punkten nur die Adress- und Koordinatenspalten
+        /// </summary>
+        private void zeigeRoute()
+        {
+            this.grdRoutenStamm.DataSource = null;
+            this.grdRoutenStamm.DataSource = this.destinationsDS.RoutenStamm;
+            this.grdRouten.DataSource = new DataView(this.destinationsDS.Routen, null, "id", DataViewRowState.CurrentRows);
+            foreach (DataGridViewColumn spalte in this.grdRouten.Columns)
+                spalte.Visible = Array.IndexOf(new string[] { "id", "name", "country", "zip", "city", "street", "hnr", "latitude", "longitude" }, spalte.Name) >= 0;
         }
 
         private void btnPunktEinfuegen_Click(object sender, EventArgs e)
