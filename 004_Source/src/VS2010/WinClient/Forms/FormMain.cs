@@ -511,7 +511,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             foreach (DataTable tabelle in tabellen) aenderungen |= tabelle.GetChanges() != null;
             if (!aenderungen) return BaseEnumTry2SaveResult.NoDataToSave;
 
-            switch (MessageBox.Show(this.MessageFromManager("DataSave01"), this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+            switch (MessageBox.Show(this.MessageFromManager("DataSaveQuestion"), this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
             {
                 case DialogResult.Yes:
                     try
@@ -523,6 +523,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                         MessageBox.Show(string.Format(this.MessageFromManager("UnspecifiedDataSaveError"), ex.Message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return BaseEnumTry2SaveResult.SaveFailure;
                     }
+                    MessageBox.Show(this.MessageFromManager("DataSave01"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return BaseEnumTry2SaveResult.Saved;
                 case DialogResult.No:
                     return BaseEnumTry2SaveResult.UserSaidNo;

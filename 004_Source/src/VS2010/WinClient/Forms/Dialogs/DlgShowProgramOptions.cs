@@ -78,8 +78,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         private string checkLokalDirectory(string directory)
         {
-            if (!directory.EndsWith("\\"))
-                directory += "\\";
+            if (!directory.EndsWith(Path.DirectorySeparatorChar.ToString()))
+                directory += Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(directory))
                 Directory.CreateDirectory(directory);
