@@ -8,9 +8,24 @@ namespace SYTERIA.BaseControls.Forms
 	/// </summary>
 	public partial class BaseSplash : Form
 	{
+		private static volatile bool programmGeladen = false;
+		private Timer timerGeladen = new Timer();
+
 		public BaseSplash()
 		{
 			InitializeComponent();
+			// das Startbild schliesst sich selbst in seinem Thread, sobald das Programm geladen ist
+			this.timerGeladen.Interval = 100;
+			this.timerGeladen.Tick += delegate(object sender, EventArgs e) { if (programmGeladen) this.Close(); };
+			this.timerGeladen.Start();
+		}
+
+		/// <summary>
+		/// Das Programm ist geladen: das Startbild (auch ein erst danach gezeigtes) schliesst sich
+		/// </summary>
+		public static void ProgrammGeladen()
+		{
+			programmGeladen = true;
 		}
 	}
 }

@@ -409,7 +409,6 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.splitMain.BringToFront();
             this.Name = "FormMain";
             resources.ApplyResources(this, "$this");
-            this.Load += new System.EventHandler(this.FormMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grdRoutenStamm)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdRouten)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdTracks)).EndInit();

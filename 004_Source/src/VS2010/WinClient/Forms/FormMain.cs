@@ -97,6 +97,13 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.tabMain_SelectedIndexChanged(this, EventArgs.Empty);
 
             this.tss64Bit.Text = Environment.Is64BitProcess ? "64 Bit" : "32 Bit";
+
+            // Startbild schliessen, bevor das Hauptfenster entsteht (Mono: sein Thread greift sonst auf das Hauptfenster zu)
+            if (this.SplashThread != null)
+            {
+                BaseSplash.ProgrammGeladen();
+                this.SplashThread.Join();
+            }
         }
 
         #endregion
@@ -185,11 +192,6 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             if (this.mapService != null && this.mapService.MapFertig) this.mapService.ResizeTheMap();
         }
 
-        private void FormMain_Load(object sender, EventArgs e)
-        {
-            if (this.SplashThread != null && this.SplashThread.IsAlive) this.SplashThread.Abort();
-        }
-
         #endregion
 
         #region Laden
@@ -222,8 +224,10 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             }
             TreeNode root = this.manager.AufbauBaumFavoriten(this.destinationsDS);
             root.Text = this.MessageFromManager("AllTargets");
+            this.trvFavoriten.BeginUpdate();
             this.trvFavoriten.Nodes.Add(root);
             root.Expand();
+            this.trvFavoriten.EndUpdate();
         }
 
         /// <summary>
@@ -281,12 +285,14 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         private void ladeDateiListe(TreeView baum, string pfad, string muster, string wurzel)
         {
+            baum.BeginUpdate();
             baum.Nodes.Clear();
             TreeNode root = baum.Nodes.Add(this.MessageFromManager(wurzel));
             if (Directory.Exists(pfad))
                 foreach (string datei in Directory.GetFiles(pfad, muster))
                     root.Nodes.Add(Path.GetFileNameWithoutExtension(datei)).Tag = datei;
             root.Expand();
+            baum.EndUpdate();
         }
 
         private void ladePois()
@@ -307,8 +313,10 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.trvPoi.Nodes.Clear();
             TreeNode root = this.manager.AufbauBaumPoi(this.syteriaNetGoPalDS);
             root.Text = this.MessageFromManager("AllPoi");
+            this.trvPoi.BeginUpdate();
             this.trvPoi.Nodes.Add(root);
             root.ExpandAll();
+            this.trvPoi.EndUpdate();
         }
 
         #endregion
