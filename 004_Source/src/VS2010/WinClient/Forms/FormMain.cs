@@ -491,6 +491,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            // Mono prueft beim Schliessen alle Felder, auch die leeren der nicht gewaehlten Koordinaten
+            e.Cancel = false;
             if (!this.EndNoSave)
             {
                 BaseEnumTry2SaveResult ergebnis = this.try2Save();
@@ -516,7 +518,9 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                 default: tabellen = new DataTable[0]; break;
             }
             bool aenderungen = false;
-            foreach (DataTable tabelle in tabellen) aenderungen |= tabelle.GetChanges() != null;
+            foreach (DataTable tabelle in tabellen)
+                foreach (DataRow row in tabelle.Rows)
+                    aenderungen |= row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted || (row.RowState == DataRowState.Modified && geaendert(row));
             if (!aenderungen) return BaseEnumTry2SaveResult.NoDataToSave;
 
             switch (MessageBox.Show(this.MessageFromManager("DataSaveQuestion"), this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
@@ -538,6 +542,16 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                 default:
                     return BaseEnumTry2SaveResult.UserSaidCancel;
             }
+        }
+
+        /// <summary>
+        /// Eine geaenderte Zeile mit anderen Werten als vorher (die Bindung schreibt auch gleiche Werte zurueck)
+        /// </summary>
+        private static bool geaendert(DataRow row)
+        {
+            foreach (DataColumn spalte in row.Table.Columns)
+                if (!Equals(row[spalte, DataRowVersion.Original], row[spalte, DataRowVersion.Current])) return true;
+            return false;
         }
 
         #endregion

@@ -575,7 +575,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             DataRow[] dr = destinationsDS.destinations.Select("id = " + id.ToString());
 
             TreeNode selectedNode = treeView.SelectedNode;
-            treeView.Nodes.Remove(selectedNode);
+            selectedNode.Remove();
 
             long type = Convert.ToInt64(dr[0]["type"]);
             long cc = Convert.ToInt64(dr[0]["countryCode"]);
@@ -643,7 +643,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             DataRow[] dr = syteriaNetGoPalDS.MeinePOIs.Select("poiid = " + id.ToString());
 
             TreeNode selectedNode = treeView.SelectedNode;
-            treeView.Nodes.Remove(selectedNode);
+            selectedNode.Remove();
 
             long poiType = Convert.ToInt64(dr[0]["poitype"]);
 
