@@ -253,21 +253,22 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             {
                 DestinationV48TA v48 = new DestinationV48TA();
                 v48.Connection = this.favoritenConnection;
-                this.destinationsVxxTA.SelectCommand = v48.SelectCommand;
-                this.destinationsVxxTA.InsertCommand = v48.InsertCommand;
-                this.destinationsVxxTA.UpdateCommand = v48.UpdateCommand;
-                this.destinationsVxxTA.DeleteCommand = v48.DeleteCommand;
-                this.destinationsVxxTA.ErstesCommand = v48.ErstesCommand;
+                this.befehleUebernehmen(v48.SelectCommand, v48.InsertCommand, v48.UpdateCommand, v48.DeleteCommand, v48.ErstesCommand);
                 return "GoPal 4.8";
             }
             DestinationV47TA v47 = new DestinationV47TA();
             v47.Connection = this.favoritenConnection;
-            this.destinationsVxxTA.SelectCommand = v47.SelectCommand;
-            this.destinationsVxxTA.InsertCommand = v47.InsertCommand;
-            this.destinationsVxxTA.UpdateCommand = v47.UpdateCommand;
-            this.destinationsVxxTA.DeleteCommand = v47.DeleteCommand;
-            this.destinationsVxxTA.ErstesCommand = v47.ErstesCommand;
+            this.befehleUebernehmen(v47.SelectCommand, v47.InsertCommand, v47.UpdateCommand, v47.DeleteCommand, v47.ErstesCommand);
             return "GoPal 4.7";
+        }
+
+        private void befehleUebernehmen(SQLiteCommand select, SQLiteCommand insert, SQLiteCommand update, SQLiteCommand delete, SQLiteCommand erstes)
+        {
+            this.destinationsVxxTA.SelectCommand = select;
+            this.destinationsVxxTA.InsertCommand = insert;
+            this.destinationsVxxTA.UpdateCommand = update;
+            this.destinationsVxxTA.DeleteCommand = delete;
+            this.destinationsVxxTA.ErstesCommand = erstes;
         }
 
         private void ladeRouten()
