@@ -838,6 +838,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             DlgCreatePOIPsfFile dlg = new DlgCreatePOIPsfFile();
             dlg.Init(this.manager, this.transportPna, this.syteriaNetGoPalDS);
             dlg.ShowDialog(this);
+            if (!string.IsNullOrEmpty(dlg.FailureMessage))
+                MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         protected override void OnDoImportExcel(object sender, EventArgs e)
