@@ -57,20 +57,9 @@ namespace SYTERIA.GoPalFavoriten.Tests
             return pfad;
         }
 
-        private static IEnumerable<ToolStripItem> alle(ToolStripItemCollection items)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                yield return item;
-                ToolStripMenuItem menu = item as ToolStripMenuItem;
-                if (menu != null)
-                    foreach (ToolStripItem unter in alle(menu.DropDownItems)) yield return unter;
-            }
-        }
-
         private static BaseToolStripMenuItem menue(Form form, BaseEnumUserAction action)
         {
-            return alle(form.MainMenuStrip.Items).OfType<BaseToolStripMenuItem>().Single(m => m.Action == action);
+            return ProgrammUmgebung.MenuePunkte(form.MainMenuStrip.Items).OfType<BaseToolStripMenuItem>().Single(m => m.Action == action);
         }
 
         private static ToolStrip toolbar(Form form)

@@ -111,26 +111,10 @@ namespace SYTERIA.GoPalFavoriten.Tests
             return null;
         }
 
-        private static T control<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
-        private static IEnumerable<ToolStripItem> menue(ToolStripItemCollection items)
-        {
-            foreach (ToolStripItem item in items)
-            {
-                yield return item;
-                ToolStripDropDownItem unter = item as ToolStripDropDownItem;
-                if (unter != null)
-                    foreach (ToolStripItem kind in menue(unter.DropDownItems)) yield return kind;
-            }
-        }
-
         /// <summary>Menuepunkt der Aktion anklicken, waehrend der Bediener die Dialoge bedient</summary>
         private static Bediener klicken(FormMain form, BaseEnumUserAction aktion, params object[] schritte)
         {
-            BaseToolStripMenuItem item = menue(form.MainMenuStrip.Items).OfType<BaseToolStripMenuItem>().Single(m => m.Action == aktion);
+            BaseToolStripMenuItem item = ProgrammUmgebung.MenuePunkte(form.MainMenuStrip.Items).OfType<BaseToolStripMenuItem>().Single(m => m.Action == aktion);
             Assert.True(item.Enabled, aktion + " ist nicht aktiv");
             Bediener bediener = new Bediener(schritte);
             using (bediener) item.PerformClick();
@@ -140,9 +124,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
         /// <summary>alle Knoten eines Baums des Hauptfensters</summary>
         private static string[] knoten(FormMain form, string baum)
         {
-            Func<TreeNodeCollection, IEnumerable<string>> texte = null;
-            texte = nodes => nodes.Cast<TreeNode>().SelectMany(n => new[] { n.Text }.Concat(texte(n.Nodes)));
-            return texte(control<TreeView>(form, baum).Nodes).ToArray();
+            return ProgrammUmgebung.Knoten(ProgrammUmgebung.Steuerelement<TreeView>(form, baum).Nodes).Select(n => n.Text).ToArray();
         }
 
         /// <summary>Ordner auf dem PNA (unter GOPAL_PNA_ROOT), mit / am Ende</summary>
@@ -176,7 +158,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
 
         private static void ok(Form dialog)
         {
-            control<Button>(dialog, "btnOK").PerformClick();
+            ProgrammUmgebung.Steuerelement<Button>(dialog, "btnOK").PerformClick();
         }
 
         #endregion
@@ -189,12 +171,12 @@ namespace SYTERIA.GoPalFavoriten.Tests
 
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoShowOptions, (Action<Form>)(dialog =>
             {
-                Assert.Equal(this.u.PfadRouten, control<TextBox>(dialog, "txtPfadPCRouten").Text);
-                control<TextBox>(dialog, "txtPfadPCRouten").Text = touren;
-                control<TextBox>(dialog, "txtSmtpServer").Text = "smtp.example.org";
-                control<ComboBox>(dialog, "cbxLanguage").SelectedValue = "en-GB";
-                control<ComboBox>(dialog, "cbxMapProvider").SelectedItem = "OpenStreetMap";
-                control<TextBox>(dialog, "txtMaxTrackPoints").Text = "900";
+                Assert.Equal(this.u.PfadRouten, ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPfadPCRouten").Text);
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPfadPCRouten").Text = touren;
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtSmtpServer").Text = "smtp.example.org";
+                ProgrammUmgebung.Steuerelement<ComboBox>(dialog, "cbxLanguage").SelectedValue = "en-GB";
+                ProgrammUmgebung.Steuerelement<ComboBox>(dialog, "cbxMapProvider").SelectedItem = "OpenStreetMap";
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtMaxTrackPoints").Text = "900";
                 ok(dialog);
             }));
             Assert.Equal(this.meldungen("ChangeOptions"), b.Meldungen);
@@ -305,7 +287,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 ok(dialog);
             }));
 
-            Assert.Contains("Biergarten", ((DataTable)control<ComboBox>(this.u.Form, "cbxPoiTyp").DataSource).Rows.Cast<DataRow>().Select(r => r["TEXT"]));
+            Assert.Contains("Biergarten", ((DataTable)ProgrammUmgebung.Steuerelement<ComboBox>(this.u.Form, "cbxPoiTyp").DataSource).Rows.Cast<DataRow>().Select(r => r["TEXT"]));
             Assert.Equal(new[] { "40|1|de|Biergarten", "40|1|en|Beer garden" }, zeilen(this.u.PfadDb + "syteriaNETGopal.db",
                 "select t.poiTypeNr || '|' || t.poiTypeIdParent || '|' || b.culture || '|' || b.bezeichnung from POITypen t "
                 + "join POITypenBezeichnungen b on b.poiTypeId = t.poiTypeId where t.poiTypeNr = 40 order by b.culture"));
@@ -330,13 +312,13 @@ namespace SYTERIA.GoPalFavoriten.Tests
 
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoExportPOI, (Action<Form>)(dialog =>
             {
-                DataGridView grid = control<DataGridView>(dialog, "grdSelectionPoi");
+                DataGridView grid = ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi");
                 grid.ClearSelection();
                 foreach (DataGridViewRow zeile in grid.Rows)
                     zeile.Selected = ((DataRowView)zeile.DataBoundItem)["poiName"].ToString() != "Luigi";
-                Assert.True(control<CheckBox>(dialog, "chkBuildPsfFile").Checked && control<CheckBox>(dialog, "chkCopyPNA").Checked);
-                control<TextBox>(dialog, "txtCsvFile").Text = "auswahl";
-                control<TextBox>(dialog, "txtPsfFile").Text = "auswahl";
+                Assert.True(ProgrammUmgebung.Steuerelement<CheckBox>(dialog, "chkBuildPsfFile").Checked && ProgrammUmgebung.Steuerelement<CheckBox>(dialog, "chkCopyPNA").Checked);
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text = "auswahl";
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPsfFile").Text = "auswahl";
                 ok(dialog);
             }));
 
@@ -359,7 +341,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
 
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoExportExcel, (Action<Form>)(dialog =>
             {
-                control<RadioButton>(dialog, format).Checked = true;
+                ProgrammUmgebung.Steuerelement<RadioButton>(dialog, format).Checked = true;
                 ok(dialog);
             }), datei);
             Assert.Equal(new[] { string.Format(this.u.Form.MessageFromManager("DestinationsExportOk"), datei) }, b.Meldungen);
@@ -371,7 +353,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
             // die Datei-Schaltflaeche gibt erst DocumentCompleted der Karte frei (unter Mono nie): ihr Click direkt
             b = klicken(this.u.Form, BaseEnumUserAction.DoImportExcel, (Action<Form>)(dialog =>
             {
-                control<RadioButton>(dialog, format).Checked = true;
+                ProgrammUmgebung.Steuerelement<RadioButton>(dialog, format).Checked = true;
                 dialog.GetType().GetMethod("btnFile_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
                 ok(dialog);
             }), datei);

@@ -16,14 +16,9 @@ namespace SYTERIA.GoPalFavoriten.Tests
     /// </summary>
     public class FormMainTests
     {
-        private static T ctrl<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         private static BaseToolStripButton knopf(Form form, BaseEnumUserAction action)
         {
-            return ctrl<ToolStrip>(form, "tlbBaseFormMain").Items.OfType<BaseToolStripButton>().Single(b => b.Action == action);
+            return ProgrammUmgebung.Steuerelement<ToolStrip>(form, "tlbBaseFormMain").Items.OfType<BaseToolStripButton>().Single(b => b.Action == action);
         }
 
         /// <summary>Klickt den Toolbar-Knopf der Aktion; nur ein freigegebener Knopf ist klickbar</summary>
@@ -35,27 +30,18 @@ namespace SYTERIA.GoPalFavoriten.Tests
             Application.DoEvents();
         }
 
-        private static IEnumerable<TreeNode> alle(TreeNodeCollection nodes)
-        {
-            foreach (TreeNode node in nodes)
-            {
-                yield return node;
-                foreach (TreeNode unter in alle(node.Nodes)) yield return unter;
-            }
-        }
-
         /// <summary>Waehlt den Knoten mit dem Text wie der Benutzer (AfterSelect); null wenn es ihn nicht gibt</summary>
         private static TreeNode waehle(Form form, string baum, string text)
         {
-            TreeView tree = ctrl<TreeView>(form, baum);
-            TreeNode node = alle(tree.Nodes).SingleOrDefault(n => n.Text == text);
+            TreeView tree = ProgrammUmgebung.Steuerelement<TreeView>(form, baum);
+            TreeNode node = ProgrammUmgebung.Knoten(tree.Nodes).SingleOrDefault(n => n.Text == text);
             if (node != null) tree.SelectedNode = node;
             return node;
         }
 
         private static void reiter(Form form, int index)
         {
-            ctrl<TabControl>(form, "tabMain").SelectedIndex = index;
+            ProgrammUmgebung.Steuerelement<TabControl>(form, "tabMain").SelectedIndex = index;
             Application.DoEvents();
         }
 
@@ -83,7 +69,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 umgebung.Favorit("Alt", "Bonn");
                 FormMain form = umgebung.Starten();
 
-                TreeNode root = ctrl<TreeView>(form, "trvFavoriten").Nodes.Cast<TreeNode>().Single();
+                TreeNode root = ProgrammUmgebung.Steuerelement<TreeView>(form, "trvFavoriten").Nodes.Cast<TreeNode>().Single();
                 Assert.Equal("Favorit", root.Nodes[0].Text);
                 Assert.Equal("Deutschland", root.Nodes[0].Nodes[0].Text);
                 Assert.Equal("Alt", root.Nodes[0].Nodes[0].Nodes[0].Text);
@@ -92,8 +78,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 Assert.NotEqual(string.Empty, status(form, "tsslblUserId"));
 
                 waehle(form, "trvFavoriten", "Alt");
-                Assert.Equal("Alt", ctrl<TextBox>(form, "txtName").Text);
-                Assert.Equal("Bonn", ctrl<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text);
+                Assert.Equal("Alt", ProgrammUmgebung.Steuerelement<TextBox>(form, "txtName").Text);
+                Assert.Equal("Bonn", ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text);
             }
         }
 
@@ -106,7 +92,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 FormMain form = umgebung.Starten();
 
                 Assert.Contains(antwort.Texte, t => t.Contains(umgebung.FavoritenDatei));
-                Assert.Empty(ctrl<TreeView>(form, "trvFavoriten").Nodes);
+                Assert.Empty(ProgrammUmgebung.Steuerelement<TreeView>(form, "trvFavoriten").Nodes);
                 Assert.Equal(string.Empty, status(form, "tssGoPalVersion"));
                 Assert.True(form.Visible);
             }
@@ -123,8 +109,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 FormMain form = umgebung.Starten();
 
                 klick(form, BaseEnumUserAction.DoNewFavorite);
-                ctrl<TextBox>(form, "txtName").Text = "Neu";
-                ctrl<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text = "Köln";
+                ProgrammUmgebung.Steuerelement<TextBox>(form, "txtName").Text = "Neu";
+                ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text = "Köln";
                 klick(form, BaseEnumUserAction.DoSaveFavorite);
                 Assert.Equal("Köln", abfrage(umgebung.FavoritenDatei, "SELECT city FROM destinations WHERE name = 'Neu'"));
 
@@ -132,9 +118,9 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 abfrage(umgebung.FavoritenDatei, "UPDATE destinations SET street = 'Domplatz' WHERE name = 'Neu'");
                 klick(form, BaseEnumUserAction.DoRefreshFavorite);
                 Assert.NotNull(waehle(form, "trvFavoriten", "Neu"));
-                Assert.Equal("Neu", ctrl<TextBox>(form, "txtName").Text);
-                Assert.Equal("Domplatz", ctrl<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtStrasse.Text);
-                Assert.Equal("Köln", ctrl<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text);
+                Assert.Equal("Neu", ProgrammUmgebung.Steuerelement<TextBox>(form, "txtName").Text);
+                Assert.Equal("Domplatz", ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtStrasse.Text);
+                Assert.Equal("Köln", ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit").TxtOrt.Text);
 
                 using (DialogAntwort antwort = new DialogAntwort(DialogResult.Yes))
                 {
@@ -155,13 +141,13 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 umgebung.Favorit();
                 FormMain form = umgebung.Starten();
                 reiter(form, 1);
-                DataGridView stamm = ctrl<DataGridView>(form, "grdRoutenStamm");
-                DataGridView punkte = ctrl<DataGridView>(form, "grdRouten");
+                DataGridView stamm = ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdRoutenStamm");
+                DataGridView punkte = ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdRouten");
 
                 klick(form, BaseEnumUserAction.DoNewRoute);
                 stamm.Rows[0].Cells["Name"].Value = "Ausflug";
-                ctrl<Button>(form, "btnPunktEinfuegen").PerformClick();
-                ctrl<Button>(form, "btnPunktEinfuegen").PerformClick();
+                ProgrammUmgebung.Steuerelement<Button>(form, "btnPunktEinfuegen").PerformClick();
+                ProgrammUmgebung.Steuerelement<Button>(form, "btnPunktEinfuegen").PerformClick();
                 klick(form, BaseEnumUserAction.DoSaveRoute);
                 string datei = umgebung.PfadRouten + "Ausflug.xml";
                 Assert.True(File.Exists(datei));
@@ -190,7 +176,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 reiter(form, 2);
 
                 waehle(form, "trvTracks", "Wanderung");
-                DataGridView grid = ctrl<DataGridView>(form, "grdTracks");
+                DataGridView grid = ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdTracks");
                 Assert.Equal(2, grid.Rows.Count);
                 Assert.Equal(7.25f, grid.Rows[1].Cells["longitude"].Value);
 
@@ -211,14 +197,14 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 string db = umgebung.PfadDb + "syteriaNETGopal.db";
 
                 klick(form, BaseEnumUserAction.DoNewPOI);
-                ctrl<TextBox>(form, "txtPoiName").Text = "Biergarten";
-                ctrl<CtrlAdressData>(form, "ctrlAdressDataPoi").TxtOrt.Text = "München";
+                ProgrammUmgebung.Steuerelement<TextBox>(form, "txtPoiName").Text = "Biergarten";
+                ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataPoi").TxtOrt.Text = "München";
                 klick(form, BaseEnumUserAction.DoSavePOI);
                 Assert.Equal("München", abfrage(db, "SELECT city FROM MeinePOIs WHERE poiName = 'Biergarten'"));
 
                 klick(form, BaseEnumUserAction.DoRefreshPOI);
                 Assert.NotNull(waehle(form, "trvPoi", "Biergarten"));
-                Assert.Equal("München", ctrl<CtrlAdressData>(form, "ctrlAdressDataPoi").TxtOrt.Text);
+                Assert.Equal("München", ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataPoi").TxtOrt.Text);
 
                 using (DialogAntwort antwort = new DialogAntwort(DialogResult.Yes))
                 {
@@ -262,7 +248,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 umgebung.Favorit("Alt", "Bonn");
                 FormMain form = umgebung.Starten();
                 waehle(form, "trvFavoriten", "Alt");
-                ctrl<TextBox>(form, "txtName").Text = "Geändert";
+                ProgrammUmgebung.Steuerelement<TextBox>(form, "txtName").Text = "Geändert";
 
                 using (DialogAntwort antwort = new DialogAntwort(DialogResult.Cancel))
                 {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using SYTERIA.BaseControls.MiscellaneousClasses;
@@ -110,6 +112,34 @@ namespace SYTERIA.GoPalFavoriten.Tests
             this.Form.Show();
             Application.DoEvents();
             return this.Form;
+        }
+
+        /// <summary>Steuerelement mit dem Namen, auch in Containern</summary>
+        public static T Steuerelement<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>alle Eintraege eines Menues mit ihren Untermenues</summary>
+        public static IEnumerable<ToolStripItem> MenuePunkte(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                ToolStripDropDownItem unter = item as ToolStripDropDownItem;
+                if (unter != null)
+                    foreach (ToolStripItem kind in MenuePunkte(unter.DropDownItems)) yield return kind;
+            }
+        }
+
+        /// <summary>alle Knoten eines Baums mit ihren Unterknoten</summary>
+        public static IEnumerable<TreeNode> Knoten(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode unter in Knoten(node.Nodes)) yield return unter;
+            }
         }
 
         public void Dispose()
