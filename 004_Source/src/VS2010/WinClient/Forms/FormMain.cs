@@ -208,6 +208,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             try
             {
                 if (!File.Exists(datei)) throw new FileNotFoundException(datei);
+                if (this.favoritenConnection != null) this.favoritenConnection.Dispose();
                 this.favoritenConnection = new SQLiteConnection("data source=" + datei);
                 this.destinationsVxxTA = new DestinationVxxTA();
                 this.destinationsVxxTA.Connection = this.favoritenConnection;
@@ -222,12 +223,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                 MessageBox.Show(this.MessageFromManager("UnableDatabaseOpen") + Environment.NewLine + datei, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            TreeNode root = this.manager.AufbauBaumFavoriten(this.destinationsDS);
-            root.Text = this.MessageFromManager("AllTargets");
-            this.trvFavoriten.BeginUpdate();
-            this.trvFavoriten.Nodes.Add(root);
-            root.Expand();
-            this.trvFavoriten.EndUpdate();
+            this.zeigeBaum(this.trvFavoriten, this.manager.AufbauBaumFavoriten(this.destinationsDS), "AllTargets");
         }
 
         /// <summary>
@@ -286,12 +282,22 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         private void ladeDateiListe(TreeView baum, string pfad, string muster, string wurzel)
         {
-            baum.BeginUpdate();
-            baum.Nodes.Clear();
-            TreeNode root = baum.Nodes.Add(this.MessageFromManager(wurzel));
+            TreeNode root = new TreeNode();
             if (Directory.Exists(pfad))
                 foreach (string datei in Directory.GetFiles(pfad, muster))
                     root.Nodes.Add(Path.GetFileNameWithoutExtension(datei)).Tag = datei;
+            this.zeigeBaum(baum, root, wurzel);
+        }
+
+        /// <summary>
+        /// Baum mit der Wurzel neu zeigen (zwischen BeginUpdate und EndUpdate: Mono scrollt sonst beim Aufklappen)
+        /// </summary>
+        private void zeigeBaum(TreeView baum, TreeNode root, string wurzel)
+        {
+            root.Text = this.MessageFromManager(wurzel);
+            baum.BeginUpdate();
+            baum.Nodes.Clear();
+            baum.Nodes.Add(root);
             root.Expand();
             baum.EndUpdate();
         }
@@ -311,13 +317,9 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.cbxPoiTyp.DisplayMember = "TEXT";
             this.cbxPoiTyp.ValueMember = "ID";
 
-            this.trvPoi.Nodes.Clear();
             TreeNode root = this.manager.AufbauBaumPoi(this.syteriaNetGoPalDS);
-            root.Text = this.MessageFromManager("AllPoi");
-            this.trvPoi.BeginUpdate();
-            this.trvPoi.Nodes.Add(root);
             root.ExpandAll();
-            this.trvPoi.EndUpdate();
+            this.zeigeBaum(this.trvPoi, root, "AllPoi");
         }
 
         #endregion
