@@ -846,13 +846,16 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnDoImportExcel(object sender, EventArgs e)
         {
-            DlgExcelImport dlg = new DlgExcelImport();
-            dlg.ActiveTab = this.ActiveTab;
-            dlg.DestinationsVxxTA = this.destinationsVxxTA;
-            dlg.Init(this.manager, this.destinationsDS, this.syteriaNetGoPalDS, this.syteriaNETConnection);
-            if (dlg.ShowDialog(this) == DialogResult.OK) this.OnRefresh(sender, e);
-            if (!string.IsNullOrEmpty(dlg.FailureMessage))
-                MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            // Dispose: ein erst vom Finalizer freigegebener WebBrowser meldet unter Mono die Browser-Schicht ab
+            using (DlgExcelImport dlg = new DlgExcelImport())
+            {
+                dlg.ActiveTab = this.ActiveTab;
+                dlg.DestinationsVxxTA = this.destinationsVxxTA;
+                dlg.Init(this.manager, this.destinationsDS, this.syteriaNetGoPalDS, this.syteriaNETConnection);
+                if (dlg.ShowDialog(this) == DialogResult.OK) this.OnRefresh(sender, e);
+                if (!string.IsNullOrEmpty(dlg.FailureMessage))
+                    MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         protected override void OnDoExportExcel(object sender, EventArgs e)
