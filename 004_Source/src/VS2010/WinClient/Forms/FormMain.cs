@@ -759,13 +759,15 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnDoShowOptionen(object sender, EventArgs e)
         {
-            DlgShowProgramOptions dlg = new DlgShowProgramOptions();
-            dlg.Init();
-            dlg.SetProgramParameter(this.ProgramParameter);
-            if (dlg.ShowDialog(this) != DialogResult.OK) return;
-            this.ProgramParameter = dlg.GetProgramParameter();
-            this.SaveProgramParameters();
-            MessageBox.Show(this.MessageFromManager("ChangeOptions"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            using (DlgShowProgramOptions dlg = new DlgShowProgramOptions())
+            {
+                dlg.Init();
+                dlg.SetProgramParameter(this.ProgramParameter);
+                if (dlg.ShowDialog(this) != DialogResult.OK) return;
+                this.ProgramParameter = dlg.GetProgramParameter();
+                this.SaveProgramParameters();
+                MessageBox.Show(this.MessageFromManager("ChangeOptions"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         protected override void OnCopyFromPNA(object sender, EventArgs e)
@@ -830,23 +832,26 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnDoPOIMaintenance(object sender, EventArgs e)
         {
-            DlgPOIMaintenance dlg = new DlgPOIMaintenance();
-            dlg.Init(this.syteriaNETConnection);
-            if (dlg.ShowDialog(this) == DialogResult.OK) this.ladePois();
+            using (DlgPOIMaintenance dlg = new DlgPOIMaintenance())
+            {
+                dlg.Init(this.syteriaNETConnection);
+                if (dlg.ShowDialog(this) == DialogResult.OK) this.ladePois();
+            }
         }
 
         protected override void OnDoPOIExport(object sender, EventArgs e)
         {
-            DlgCreatePOIPsfFile dlg = new DlgCreatePOIPsfFile();
-            dlg.Init(this.manager, this.transportPna, this.syteriaNetGoPalDS);
-            dlg.ShowDialog(this);
-            if (!string.IsNullOrEmpty(dlg.FailureMessage))
-                MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            using (DlgCreatePOIPsfFile dlg = new DlgCreatePOIPsfFile())
+            {
+                dlg.Init(this.manager, this.transportPna, this.syteriaNetGoPalDS);
+                dlg.ShowDialog(this);
+                if (!string.IsNullOrEmpty(dlg.FailureMessage))
+                    MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         protected override void OnDoImportExcel(object sender, EventArgs e)
         {
-            // Dispose: ein erst vom Finalizer freigegebener WebBrowser meldet unter Mono die Browser-Schicht ab
             using (DlgExcelImport dlg = new DlgExcelImport())
             {
                 dlg.ActiveTab = this.ActiveTab;
@@ -860,12 +865,14 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnDoExportExcel(object sender, EventArgs e)
         {
-            DlgExcelExport dlg = new DlgExcelExport();
-            dlg.ActiveTab = this.ActiveTab;
-            dlg.Init(this.manager, this.destinationsDS, this.syteriaNetGoPalDS);
-            dlg.ShowDialog(this);
-            if (!string.IsNullOrEmpty(dlg.FailureMessage))
-                MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            using (DlgExcelExport dlg = new DlgExcelExport())
+            {
+                dlg.ActiveTab = this.ActiveTab;
+                dlg.Init(this.manager, this.destinationsDS, this.syteriaNetGoPalDS);
+                dlg.ShowDialog(this);
+                if (!string.IsNullOrEmpty(dlg.FailureMessage))
+                    MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         #endregion
