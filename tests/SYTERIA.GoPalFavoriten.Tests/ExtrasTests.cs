@@ -80,6 +80,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
                     if (this.fehler == null) this.fehler = ExceptionDispatchInfo.Capture(ex is TargetInvocationException ? ex.InnerException : ex);
                 }
                 if (!dialog.IsDisposed && dialog.Visible && dialog.DialogResult == DialogResult.None) dialog.DialogResult = DialogResult.Cancel;
+                // ein Dialog, der danach wieder gezeigt wird, bekommt den naechsten Schritt
+                this.erledigt.Remove(dialog);
             }
 
             public void Dispose()
@@ -179,7 +181,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtMaxTrackPoints").Text = "900";
                 ok(dialog);
             }));
-            Assert.Equal(this.meldungen("ChangeOptions"), b.Meldungen);
+            Assert.Empty(b.Meldungen);
 
             // der Pfad bekommt das Trennzeichen angehaengt und wird angelegt
             File.WriteAllText(touren + "/Rhein.xml", "<tour />");
@@ -244,6 +246,17 @@ namespace SYTERIA.GoPalFavoriten.Tests
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoInfoPna);
 
             Assert.Contains(this.u.Form.MessageFromManager("PageSize") + ": " + Environment.SystemPageSize + Environment.NewLine, b.Meldungen.Single());
+        }
+
+        [Fact]
+        public void OhneRapiWerdenDiePnaAktionenNichtAngeboten()
+        {
+            this.u.Parameter["OhneRapi"] = "True";
+            this.u.Favorit().Starten();
+
+            BaseEnumUserAction[] pna = { BaseEnumUserAction.DoCopyFromPNA, BaseEnumUserAction.DoCopyToPNA, BaseEnumUserAction.DoInfoPna };
+            Assert.Equal(new[] { false, false, false }, ProgrammUmgebung.MenuePunkte(this.u.Form.MainMenuStrip.Items).OfType<BaseToolStripMenuItem>()
+                .Where(m => pna.Contains(m.Action)).Select(m => m.Available));
         }
 
         [Fact]
@@ -329,6 +342,33 @@ namespace SYTERIA.GoPalFavoriten.Tests
             byte[] psf = File.ReadAllBytes(karten + "auswahl.psf");
             Assert.Equal(File.ReadAllBytes(this.u.PfadPoi + "auswahl.psf"), psf);
             Assert.Equal(new byte[] { (byte)'P', (byte)'S', (byte)'F', 3, 0, 0, 0 }, psf.Take(7));
+        }
+
+        [Fact]
+        public void PoiExportMitUnvollstaendigenAngabenWirdMitDenAngabenWiederholt()
+        {
+            using (SQLiteConnection db = SyteriaNETGoPalDatenbank.Oeffnen(this.u.PfadDb + "syteriaNETGopal.db"))
+            {
+                SQLiteCommand befehl = db.CreateCommand();
+                befehl.CommandText = "insert into MeinePOIs (countryCode, poiType, poiName, latitude, longitude, nationalImportance) values (276, 1, 'Luigi', 50.5, 7.25, '0')";
+                befehl.ExecuteNonQuery();
+            }
+            this.u.Favorit().Starten();
+
+            Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoExportPOI, (Action<Form>)(dialog =>
+            {
+                ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi").ClearSelection();
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text = "luigi";
+                ok(dialog);
+            }), (Action<Form>)(dialog =>
+            {
+                Assert.Equal("luigi", ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text);
+                ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi").Rows[0].Selected = true;
+                ok(dialog);
+            }));
+
+            Assert.Equal(this.meldungen("NoPoiSelected", "CreatePOICompleteCSV"), b.Meldungen);
+            Assert.Contains(File.ReadAllLines(this.u.PfadPoi + "luigi.csv"), z => z.Contains("Luigi"));
         }
 
         [Theory]

@@ -133,6 +133,26 @@ namespace SYTERIA.GoPalFavoriten.Tests
             }
         }
 
+        // Fehler: die Bindung der Auswahlfelder schrieb NULL in type und countryCode, sobald ein Favorit mit einem Wert
+        // ausserhalb der Liste angesehen wurde; Speichern schrieb NULL in die Datenbank
+        [Fact]
+        public void SpeichernLaesstTypUndLandAusserhalbDerListeStehen()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                umgebung.Favorit("Heim", "Boston");
+                abfrage(umgebung.FavoritenDatei, "UPDATE destinations SET type = 2, countryCode = 840");
+                FormMain form = umgebung.Starten();
+
+                waehle(form, "trvFavoriten", "Heim");
+                ProgrammUmgebung.Steuerelement<TextBox>(form, "txtName").Text = "Zuhause";
+                klick(form, BaseEnumUserAction.DoSaveFavorite);
+
+                Assert.Equal("Zuhause|2|840", abfrage(umgebung.FavoritenDatei, "SELECT name || '|' || type || '|' || countryCode FROM destinations"));
+                Assert.Equal("Zuhause", ProgrammUmgebung.Steuerelement<TreeView>(form, "trvFavoriten").SelectedNode.Text);
+            }
+        }
+
         [Fact]
         public void RouteAnlegenAlsXmlSpeichernOeffnenUndLoeschen()
         {

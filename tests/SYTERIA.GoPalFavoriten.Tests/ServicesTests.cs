@@ -349,8 +349,27 @@ namespace SYTERIA.GoPalFavoriten.Tests
             this.xmlManager.GetGarminRouteHeaderFromGPX(gelesen, this.verzeichnis + "export.gpx");
             Assert.Equal(new[] { "Bonn", "Wien", "Köln" }, gelesen.GarminFavoriten.Select(r => r.name).ToArray());
             Assert.Equal("Münsterplatz", gelesen.GarminFavoriten.First().poiAdditionalInfo);
-            Assert.EndsWith("Tour1", gelesen.GarminRoutenStamm.Single().Name);
+            Assert.Equal("Tour1", gelesen.GarminRoutenStamm.Single().Name);
             Assert.Equal(new[] { "Bonn||||||50.7344|7.0955", "Köln||||||50.9375|6.9603" }, punkte(gelesen.GarminRouten));
+        }
+
+        [Fact]
+        public void GarminExportSchreibtGleichnamigeFavoritenBeide()
+        {
+            Destinations ds = new Destinations();
+            foreach (float breite in new[] { 50.5f, 51.5f })
+            {
+                Destinations.destinationsRow row = this.manager.NewDestinationsRow(ds);
+                row.name = "Bonn";
+                row.latitude = breite;
+                ds.destinations.Rows.Add(row);
+            }
+
+            Assert.True(this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(ds, this.verzeichnis + "export.gpx", this.verzeichnis));
+
+            Destinations gelesen = new Destinations();
+            this.xmlManager.GetGarminFavoritenFromGPX(gelesen, this.verzeichnis + "export.gpx");
+            Assert.Equal(new[] { 50.5f, 51.5f }, gelesen.GarminFavoriten.Select(r => r.latitude).ToArray());
         }
 
         #endregion

@@ -66,7 +66,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 Destinations.RoutenStammRow stammRow = manager.NewStammRow(destinationsDS);
 
                 //Name der Datei ohne den Pfad und ohne die Extension
-                int pos = dokument.LastIndexOf("\\");
+                int pos = dokument.LastIndexOfAny(new[] { '\\', '/' });
                 stammRow.Name = dokument.Substring(pos + 1, dokument.Length - pos - 5);
 
                 //tour --> v10, Tour --> v501
@@ -984,7 +984,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             {
                 if (row.type == manager.Konstanten.TypeFavourite) //Belegung mit Fav-Type
                 {
-                    favNames.Add(row.name, null);
+                    favNames[row.name] = null;
                     //einen Garminknoten erstellen
                     rootNode.AppendChild(makeAWayPoint(row, gpxDocument, "wpt"));
                 }

@@ -81,11 +81,13 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
             foreach (BaseEnumUserAction action in new BaseEnumUserAction[] { BaseEnumUserAction.DoClose, BaseEnumUserAction.DoCut,
                 BaseEnumUserAction.DoCopy, BaseEnumUserAction.DoPaste, BaseEnumUserAction.DoUndo, BaseEnumUserAction.DoAbout,
-                BaseEnumUserAction.DoShowOptions, BaseEnumUserAction.DoCopyFromPNA, BaseEnumUserAction.DoCopyToPNA,
-                BaseEnumUserAction.DoInfoPna, BaseEnumUserAction.DoImportGarminGPX, BaseEnumUserAction.DoExportGarminGPX,
+                BaseEnumUserAction.DoShowOptions, BaseEnumUserAction.DoImportGarminGPX, BaseEnumUserAction.DoExportGarminGPX,
                 BaseEnumUserAction.DoImportExcel, BaseEnumUserAction.DoExportExcel, BaseEnumUserAction.DoExportPOI,
                 BaseEnumUserAction.DoMaintenancePOIStruktur })
                 this.UseAction(action);
+            // ohne RAPI werden die Aktionen mit dem PNA nicht angeboten
+            foreach (BaseEnumUserAction action in new BaseEnumUserAction[] { BaseEnumUserAction.DoCopyFromPNA, BaseEnumUserAction.DoCopyToPNA, BaseEnumUserAction.DoInfoPna })
+                this.UseAction(action, this.transportPna.RapiAktiv);
             foreach (BaseEnumUserAction[] aktionen in reiterAktionen)
                 foreach (BaseEnumUserAction action in aktionen) this.UseAction(action);
 
@@ -113,7 +115,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         private void bindeFelder()
         {
             binde(this.txtName, "Text", this.destinationsBS, "name");
-            binde(this.cbxTyp, "SelectedValue", this.destinationsBS, "type");
+            bindeAuswahl(this.cbxTyp, new Binding("SelectedValue", this.destinationsBS, "type", true));
             binde(this.ctrlAdressDataFavorit.TxtStrasse, "Text", this.destinationsBS, "street");
             binde(this.ctrlAdressDataFavorit.TxtHausnummer, "Text", this.destinationsBS, "hnr");
             binde(this.ctrlAdressDataFavorit.TxtPLZ, "Text", this.destinationsBS, "zip");
@@ -124,7 +126,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             binde(this.txtZusatz, "Text", this.destinationsBS, "poiAdditionalInfo");
             binde(this.txtTelefon, "Text", this.destinationsBS, "poiTelephoneNumber");
 
-            binde(this.cbxPoiTyp, "SelectedValue", this.meinePoisBS, "poiType");
+            bindeAuswahl(this.cbxPoiTyp, new Binding("SelectedValue", this.meinePoisBS, "poiType", true));
             binde(this.txtPoiName, "Text", this.meinePoisBS, "poiName");
             binde(this.ctrlAdressDataPoi.TxtStrasse, "Text", this.meinePoisBS, "street");
             binde(this.ctrlAdressDataPoi.TxtHausnummer, "Text", this.meinePoisBS, "hnr");
@@ -152,9 +154,19 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         /// </summary>
         private static void bindeLand(ComboBox land, BindingSource quelle)
         {
-            Binding binding = new Binding("SelectedValue", quelle, "countryCode", true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding binding = new Binding("SelectedValue", quelle, "countryCode", true);
             binding.Format += delegate(object sender, ConvertEventArgs e) { if (e.Value is long) e.Value = Convert.ToInt32(e.Value); };
-            land.DataBindings.Add(binding);
+            bindeAuswahl(land, binding);
+        }
+
+        /// <summary>
+        /// Auswahlfeld: nur die Wahl des Benutzers schreibt die Spalte; ein Wert, den die Liste nicht kennt, bleibt beim Ansehen erhalten
+        /// </summary>
+        private static void bindeAuswahl(ComboBox feld, Binding binding)
+        {
+            binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+            feld.DataBindings.Add(binding);
+            feld.SelectionChangeCommitted += delegate { binding.WriteValue(); };
         }
 
         /// <summary>
@@ -377,14 +389,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             if (e.Node.Tag == null) return;
             this.xmlManager.LeseRoute((string)e.Node.Tag, this.destinationsDS);
-            this.routeNameAlt = string.Empty;
-            if (this.destinationsDS.RoutenStamm.Count > 0)
-            {
-                // Name = Dateiname ohne Pfad, auch wenn der Pfad nicht mit \ getrennt ist
-                this.destinationsDS.RoutenStamm[0].Name = e.Node.Text;
-                this.destinationsDS.RoutenStamm.AcceptChanges();
-                this.routeNameAlt = e.Node.Text;
-            }
+            this.routeNameAlt = this.destinationsDS.RoutenStamm.Count > 0 ? this.destinationsDS.RoutenStamm[0].Name : string.Empty;
             this.zeigeRoute();
             if (this.mapService.MapFertig) this.mapService.ShowPointsAsRoute(this.destinationsDS.Routen);
         }
@@ -596,9 +601,10 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.destinationsVxxTA.Update(this.destinationsDS.destinations);
 
             TreeNode node = this.trvFavoriten.SelectedNode;
-            if (verschieben && node != null && knotenId(node, GopalTreeNodeType.Destination) != long.MinValue)
+            if (row == null || knotenId(node, GopalTreeNodeType.Destination) == long.MinValue) return;
+            node.Text = row.name;
+            if (verschieben)
             {
-                node.Text = row.name;
                 node.Tag = new GoPalTreeNodeInfo(GopalTreeNodeType.Destination, row.id, true);
                 this.manager.VerschiebeKnoten(this.trvFavoriten, this.destinationsDS, row.id);
                 this.destinationsBS.Filter = "id = " + row.id;
@@ -732,9 +738,10 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.meinePOIsTA.Update(this.syteriaNetGoPalDS.MeinePOIs);
 
             TreeNode node = this.trvPoi.SelectedNode;
-            if (verschieben && node != null && knotenId(node, GopalTreeNodeType.Poi) != long.MinValue)
+            if (row == null || knotenId(node, GopalTreeNodeType.Poi) == long.MinValue) return;
+            node.Text = row.poiName;
+            if (verschieben)
             {
-                node.Text = row.poiName;
                 node.Tag = new GoPalTreeNodeInfo(GopalTreeNodeType.Poi, row.poiid, true);
                 this.manager.VerschiebeKnoten(this.trvPoi, this.syteriaNetGoPalDS, row.poiid);
                 this.meinePoisBS.Filter = "poiid = " + row.poiid;
@@ -766,7 +773,6 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 this.ProgramParameter = dlg.GetProgramParameter();
                 this.SaveProgramParameters();
-                MessageBox.Show(this.MessageFromManager("ChangeOptions"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -844,7 +850,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             using (DlgCreatePOIPsfFile dlg = new DlgCreatePOIPsfFile())
             {
                 dlg.Init(this.manager, this.transportPna, this.syteriaNetGoPalDS);
-                dlg.ShowDialog(this);
+                // Retry: Eingaben unvollstaendig, derselbe Dialog mit den Eingaben erneut
+                while (dlg.ShowDialog(this) == DialogResult.Retry) { }
                 if (!string.IsNullOrEmpty(dlg.FailureMessage))
                     MessageBox.Show(dlg.FailureMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
