@@ -285,6 +285,30 @@ namespace SYTERIA.GoPalFavoriten.Tests
         }
 
         [Fact]
+        public void NachDemGarminExportWirdNurDieGewaehlteRouteGespeichert()
+        {
+            string gpx = this.u.Verzeichnis + "garmin.gpx";
+            File.WriteAllText(gpx, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><gpx xmlns=\"http://www.topografix.com/GPX/1/1\" version=\"1.1\">"
+                + "<rte><name>Rhein</name><rtept lat=\"50.9375\" lon=\"6.96028\"><name>Köln</name></rtept></rte>"
+                + "<rte><name>Mosel</name><rtept lat=\"49.75\" lon=\"6.625\"><name>Trier</name></rtept></rte></gpx>");
+            this.u.Favorit().Starten();
+            klicken(this.u.Form, BaseEnumUserAction.DoImportGarminGPX, gpx);
+            ProgrammUmgebung.Steuerelement<TabControl>(this.u.Form, "tabMain").SelectedIndex = 1;
+            // die Route, die der Export zuerst liest, ist gewaehlt; danach liest er die andere
+            FileInfo gewaehlt = new DirectoryInfo(this.u.PfadRouten).GetFiles("*.xml")[0];
+            TreeView baum = ProgrammUmgebung.Steuerelement<TreeView>(this.u.Form, "trvRouten");
+            baum.SelectedNode = ProgrammUmgebung.Knoten(baum.Nodes).Single(n => n.Text == Path.GetFileNameWithoutExtension(gewaehlt.Name));
+            Dictionary<string, string> vorher = Directory.GetFiles(this.u.PfadRouten).ToDictionary(d => d, File.ReadAllText);
+
+            klicken(this.u.Form, BaseEnumUserAction.DoExportGarminGPX, this.u.Verzeichnis + "export.gpx");
+            DataGridView stamm = ProgrammUmgebung.Steuerelement<DataGridView>(this.u.Form, "grdRoutenStamm");
+            Assert.All(stamm.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Path.GetFileNameWithoutExtension(gewaehlt.Name), r.Cells["Name"].Value));
+            klicken(this.u.Form, BaseEnumUserAction.DoSaveRoute);
+
+            Assert.Equal(vorher, Directory.GetFiles(this.u.PfadRouten).ToDictionary(d => d, File.ReadAllText));
+        }
+
+        [Fact]
         public void PoiTypAnlegenUndBenennen()
         {
             this.u.Favorit().Starten();
@@ -350,25 +374,27 @@ namespace SYTERIA.GoPalFavoriten.Tests
             using (SQLiteConnection db = SyteriaNETGoPalDatenbank.Oeffnen(this.u.PfadDb + "syteriaNETGopal.db"))
             {
                 SQLiteCommand befehl = db.CreateCommand();
-                befehl.CommandText = "insert into MeinePOIs (countryCode, poiType, poiName, latitude, longitude, nationalImportance) values (276, 1, 'Luigi', 50.5, 7.25, '0')";
+                befehl.CommandText = "insert into MeinePOIs (countryCode, poiType, poiName, latitude, longitude, nationalImportance) values "
+                    + "(276, 1, 'Luigi', 50.5, 7.25, '0'), (276, 1, 'Anna', 50.25, 7.5, '0'), (276, 1, 'Otto', 50.75, 7.75, '0')";
                 befehl.ExecuteNonQuery();
             }
             this.u.Favorit().Starten();
 
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoExportPOI, (Action<Form>)(dialog =>
             {
-                ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi").ClearSelection();
-                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text = "luigi";
+                DataGridView grid = ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi");
+                grid.ClearSelection();
+                foreach (DataGridViewRow zeile in grid.Rows)
+                    zeile.Selected = ((DataRowView)zeile.DataBoundItem)["poiName"].ToString() != "Otto";
                 ok(dialog);
             }), (Action<Form>)(dialog =>
             {
-                Assert.Equal("luigi", ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text);
-                ProgrammUmgebung.Steuerelement<DataGridView>(dialog, "grdSelectionPoi").Rows[0].Selected = true;
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtCsvFile").Text = "auswahl";
                 ok(dialog);
             }));
 
-            Assert.Equal(this.meldungen("NoPoiSelected", "CreatePOICompleteCSV"), b.Meldungen);
-            Assert.Contains(File.ReadAllLines(this.u.PfadPoi + "luigi.csv"), z => z.Contains("Luigi"));
+            Assert.Equal(new[] { this.meldungen("CsvFileButNoName")[0] + Environment.NewLine, this.meldungen("CreatePOICompleteCSV")[0] }, b.Meldungen);
+            Assert.Equal(new[] { "Anna", "Luigi" }, File.ReadAllLines(this.u.PfadPoi + "auswahl.csv").Skip(1).Select(z => z.Split(';')[2]).OrderBy(n => n));
         }
 
         [Theory]

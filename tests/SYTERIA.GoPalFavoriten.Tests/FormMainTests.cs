@@ -1,7 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SYTERIA.BaseControls.Controls;
 using SYTERIA.BaseControls.Enumerations;
@@ -150,6 +152,28 @@ namespace SYTERIA.GoPalFavoriten.Tests
 
                 Assert.Equal("Zuhause|2|840", abfrage(umgebung.FavoritenDatei, "SELECT name || '|' || type || '|' || countryCode FROM destinations"));
                 Assert.Equal("Zuhause", ProgrammUmgebung.Steuerelement<TreeView>(form, "trvFavoriten").SelectedNode.Text);
+            }
+        }
+
+        [Fact]
+        public void MitDerTastaturGewaehltesLandWirdGespeichert()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                umgebung.Favorit("Heim", "Bonn");
+                FormMain form = umgebung.Starten();
+                waehle(form, "trvFavoriten", "Heim");
+                ComboBox land = ProgrammUmgebung.Steuerelement<ComboBox>(ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit"), "cbxCountryCode");
+
+                // Taste "Pfeil nach unten" im Feld mit dem Fokus (WM_KEYDOWN an das Feld)
+                land.Focus();
+                typeof(ComboBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(land, new object[] { Message.Create(land.Handle, 0x100, (IntPtr)Keys.Down, IntPtr.Zero) });
+                Application.DoEvents();
+                klick(form, BaseEnumUserAction.DoSaveFavorite);
+
+                Assert.NotEqual(276, land.SelectedValue);
+                Assert.Equal(land.SelectedValue.ToString(), abfrage(umgebung.FavoritenDatei, "SELECT countryCode FROM destinations").ToString());
             }
         }
 

@@ -160,13 +160,14 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         }
 
         /// <summary>
-        /// Auswahlfeld: nur die Wahl des Benutzers schreibt die Spalte; ein Wert, den die Liste nicht kennt, bleibt beim Ansehen erhalten
+        /// Auswahlfeld: nur die Wahl des Benutzers (Maus oder Tastatur, das Feld hat den Fokus) schreibt die Spalte; ein Wert,
+        /// den die Liste nicht kennt, bleibt beim Ansehen erhalten (Mono: SelectionChangeCommitted nur beim Mausklick)
         /// </summary>
         private static void bindeAuswahl(ComboBox feld, Binding binding)
         {
             binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             feld.DataBindings.Add(binding);
-            feld.SelectionChangeCommitted += delegate { binding.WriteValue(); };
+            feld.SelectedIndexChanged += delegate { if (feld.Focused && feld.SelectedIndex >= 0) binding.WriteValue(); };
         }
 
         /// <summary>
@@ -832,7 +833,10 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             string datei = this.garminService.SelectOutputGPXFile();
             if (string.IsNullOrEmpty(datei)) return;
-            if (this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(this.destinationsDS, datei, this.konstanten.PfadPCRouten))
+            bool exportiert = this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(this.destinationsDS, datei, this.konstanten.PfadPCRouten);
+            // der Export hat alle Routen in die Routen-Tabellen gelesen: keine davon darf als die gewaehlte Route gelten
+            this.ladeRouten();
+            if (exportiert)
                 MessageBox.Show(string.Format(this.MessageFromManager("ExportGarminMapSourceOk"), datei), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 

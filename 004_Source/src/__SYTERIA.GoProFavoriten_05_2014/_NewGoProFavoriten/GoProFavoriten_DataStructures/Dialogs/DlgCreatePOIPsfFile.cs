@@ -1,6 +1,7 @@
 namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using System.Diagnostics;
@@ -52,6 +53,11 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
         // </summary>
         private string poiFilterType;
         private string poiFilterCountry;
+
+        // <summary>
+        // the POIs selected when the dialog was closed with Retry
+        // </summary>
+        private List<DataRow> retrySelection;
         #endregion
 
         #region Constructors
@@ -101,6 +107,18 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
             base.Dispose(disposing);
         } // protected override void Dispose(bool disposing)  
+
+        // <summary>
+        // shown again after Retry: the POIs selected before are selected again
+        // (Mono creates the window anew and rebinds the grid, which then selects only the current row)
+        // </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!this.Visible || this.retrySelection == null) return;
+            foreach (DataGridViewRow rr in this.grdSelectionPoi.Rows)
+                rr.Selected = rr.DataBoundItem != null && this.retrySelection.Contains(((DataRowView)rr.DataBoundItem).Row);
+        }
         #endregion
 
         #region private
@@ -412,6 +430,13 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
                 {
                     this.DialogResult = DialogResult.Retry;
                 }
+            }
+
+            if (this.DialogResult == DialogResult.Retry)
+            {
+                this.retrySelection = new List<DataRow>();
+                foreach (DataGridViewRow rr in this.grdSelectionPoi.SelectedRows)
+                    if (rr.DataBoundItem != null) this.retrySelection.Add(((DataRowView)rr.DataBoundItem).Row);
             }
         } // public override void OnOk(Object sender, EventArgs e)  
         #endregion
