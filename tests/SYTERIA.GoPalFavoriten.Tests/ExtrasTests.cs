@@ -298,14 +298,18 @@ namespace SYTERIA.GoPalFavoriten.Tests
             FileInfo gewaehlt = new DirectoryInfo(this.u.PfadRouten).GetFiles("*.xml")[0];
             TreeView baum = ProgrammUmgebung.Steuerelement<TreeView>(this.u.Form, "trvRouten");
             baum.SelectedNode = ProgrammUmgebung.Knoten(baum.Nodes).Single(n => n.Text == Path.GetFileNameWithoutExtension(gewaehlt.Name));
-            Dictionary<string, string> vorher = Directory.GetFiles(this.u.PfadRouten).ToDictionary(d => d, File.ReadAllText);
-
-            klicken(this.u.Form, BaseEnumUserAction.DoExportGarminGPX, this.u.Verzeichnis + "export.gpx");
             DataGridView stamm = ProgrammUmgebung.Steuerelement<DataGridView>(this.u.Form, "grdRoutenStamm");
-            Assert.All(stamm.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(Path.GetFileNameWithoutExtension(gewaehlt.Name), r.Cells["Name"].Value));
+            ProgrammUmgebung.Steuerelement<DataGridView>(this.u.Form, "grdRouten").Rows[0].Cells["name"].Value = "Bonn";
+            Dictionary<string, string> andere = Directory.GetFiles(this.u.PfadRouten).Where(d => d != gewaehlt.FullName).ToDictionary(d => d, File.ReadAllText);
+
+            // ein Ziel, das niemand anlegen darf: der Export bricht nach dem Lesen aller Routen ab
+            Assert.ThrowsAny<IOException>(() => klicken(this.u.Form, BaseEnumUserAction.DoExportGarminGPX, "/proc/export.gpx"));
+            Assert.Equal(Path.GetFileNameWithoutExtension(gewaehlt.Name), stamm.Rows[0].Cells["Name"].Value);
+            klicken(this.u.Form, BaseEnumUserAction.DoExportGarminGPX, this.u.Verzeichnis + "export.gpx");
             klicken(this.u.Form, BaseEnumUserAction.DoSaveRoute);
 
-            Assert.Equal(vorher, Directory.GetFiles(this.u.PfadRouten).ToDictionary(d => d, File.ReadAllText));
+            Assert.Equal(andere, Directory.GetFiles(this.u.PfadRouten).Where(d => d != gewaehlt.FullName).ToDictionary(d => d, File.ReadAllText));
+            Assert.Contains("\"Bonn\"", File.ReadAllText(gewaehlt.FullName));
         }
 
         [Fact]

@@ -260,6 +260,30 @@ namespace SYTERIA.GoPalFavoriten.Tests
             }
         }
 
+        // Fehler: ladePois setzt die Liste des POI-Typs neu; Mono waehlt den ersten Eintrag, und mit dem Fokus im Feld galt
+        // das als Wahl des Benutzers: Aktualisieren machte aus der Tankstelle ein Restaurant
+        [Fact]
+        public void AktualisierenMitDemFokusImPoiTypLaesstDenTyp()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                umgebung.Favorit();
+                FormMain form = umgebung.Starten();
+                string db = umgebung.PfadDb + "syteriaNETGopal.db";
+                abfrage(db, "INSERT INTO MeinePOIs (countryCode, poiType, poiName, latitude, longitude, nationalImportance) VALUES (276, 3, 'Tanke', 50.7, 7.1, 0)");
+                reiter(form, 3);
+                klick(form, BaseEnumUserAction.DoRefreshPOI);
+                waehle(form, "trvPoi", "Tanke");
+
+                ProgrammUmgebung.Steuerelement<ComboBox>(form, "cbxPoiTyp").Focus();
+                klick(form, BaseEnumUserAction.DoRefreshPOI);
+                waehle(form, "trvPoi", "Tanke");
+                klick(form, BaseEnumUserAction.DoSavePOI);
+
+                Assert.Equal(3L, abfrage(db, "SELECT poiType FROM MeinePOIs"));
+            }
+        }
+
         [Fact]
         public void NeuSpeichernLoeschenFolgenDemReiterImVordergrund()
         {

@@ -324,11 +324,12 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             POITypenBezeichnungenTableAdapter bezeichnungenTA = new POITypenBezeichnungenTableAdapter();
             bezeichnungenTA.Connection = this.syteriaNETConnection;
             this.syteriaNetGoPalDS.POITypenBezeichnungen.Merge(bezeichnungenTA.GetAllOneCulture(System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName));
-            this.meinePOIsTA.Fill(this.syteriaNetGoPalDS.MeinePOIs);
 
+            // die Liste vor den POIs setzen: den ersten Eintrag, den Mono dabei waehlt, schreibt bindeAuswahl in keinen POI
             this.cbxPoiTyp.DataSource = this.manager.PoiTypes(true);
             this.cbxPoiTyp.DisplayMember = "TEXT";
             this.cbxPoiTyp.ValueMember = "ID";
+            this.meinePOIsTA.Fill(this.syteriaNetGoPalDS.MeinePOIs);
 
             TreeNode root = this.manager.AufbauBaumPoi(this.syteriaNetGoPalDS);
             root.ExpandAll();
@@ -833,10 +834,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         {
             string datei = this.garminService.SelectOutputGPXFile();
             if (string.IsNullOrEmpty(datei)) return;
-            bool exportiert = this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(this.destinationsDS, datei, this.konstanten.PfadPCRouten);
-            // der Export hat alle Routen in die Routen-Tabellen gelesen: keine davon darf als die gewaehlte Route gelten
-            this.ladeRouten();
-            if (exportiert)
+            // der Export liest alle Routen in die Routen-Tabellen: in eine Kopie, die gezeigte Route bleibt, wie sie ist
+            if (this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX((Destinations)this.destinationsDS.Copy(), datei, this.konstanten.PfadPCRouten))
                 MessageBox.Show(string.Format(this.MessageFromManager("ExportGarminMapSourceOk"), datei), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
