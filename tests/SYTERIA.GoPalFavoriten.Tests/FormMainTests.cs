@@ -334,5 +334,58 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 Assert.Equal("Alt", abfrage(umgebung.FavoritenDatei, "SELECT name FROM destinations"));
             }
         }
+
+        /// <summary>Legt die Route mit einem Punkt an und speichert sie; die Tabellen zeigen sie danach</summary>
+        private static void neueRoute(FormMain form, string name)
+        {
+            klick(form, BaseEnumUserAction.DoNewRoute);
+            ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdRoutenStamm").Rows[0].Cells["Name"].Value = name;
+            ProgrammUmgebung.Steuerelement<Button>(form, "btnPunktEinfuegen").PerformClick();
+            klick(form, BaseEnumUserAction.DoSaveRoute);
+        }
+
+        [Fact]
+        public void SchliessenFragtNachDerGeaendertenZelleDerRoute()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                FormMain form = umgebung.Favorit().Starten();
+                reiter(form, 1);
+                neueRoute(form, "Ausflug");
+                // aus dem Baum geoeffnet; die Zeile bleibt die aktuelle, der Wert steht erst in ihrer Bearbeitung
+                waehle(form, "trvRouten", "Ausflug");
+                ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdRouten").Rows[0].Cells["city"].Value = "Laim";
+
+                using (DialogAntwort antwort = new DialogAntwort(DialogResult.Yes))
+                {
+                    klick(form, BaseEnumUserAction.DoClose);
+                    Assert.Equal(new[] { form.MessageFromManager("DataSaveQuestion"), form.MessageFromManager("DataSave01") }, antwort.Texte);
+                }
+                Assert.False(form.Visible);
+                Assert.Contains("\"Laim\"", File.ReadAllText(umgebung.PfadRouten + "Ausflug.xml"));
+            }
+        }
+
+        [Fact]
+        public void SchliessenMitAbgelehnterRouteBleibtOffen()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                FormMain form = umgebung.Favorit().Starten();
+                reiter(form, 1);
+                neueRoute(form, "Ausflug");
+                neueRoute(form, "Tour");
+                Dictionary<string, string> dateien = Directory.GetFiles(umgebung.PfadRouten).ToDictionary(d => d, File.ReadAllText);
+                ProgrammUmgebung.Steuerelement<DataGridView>(form, "grdRoutenStamm").Rows[0].Cells["Name"].Value = "Ausflug";
+
+                using (DialogAntwort antwort = new DialogAntwort(DialogResult.Yes))
+                {
+                    klick(form, BaseEnumUserAction.DoClose);
+                    Assert.Equal(new[] { form.MessageFromManager("DataSaveQuestion"), form.MessageFromManager("NameInUse") }, antwort.Texte);
+                }
+                Assert.True(form.Visible && !form.IsDisposed);
+                Assert.Equal(dateien, Directory.GetFiles(umgebung.PfadRouten).ToDictionary(d => d, File.ReadAllText));
+            }
+        }
     }
 }

@@ -523,15 +523,11 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             switch (this.tabMain.SelectedIndex)
             {
                 case 0: tabellen = new DataTable[] { this.destinationsDS.destinations }; break;
-                case 1: tabellen = new DataTable[] { this.destinationsDS.RoutenStamm, this.destinationsDS.Routen }; break;
+                case 1: this.beendeRoutenBearbeitung(); tabellen = new DataTable[] { this.destinationsDS.RoutenStamm, this.destinationsDS.Routen }; break;
                 case 3: tabellen = new DataTable[] { this.syteriaNetGoPalDS.MeinePOIs }; break;
                 default: tabellen = new DataTable[0]; break;
             }
-            bool aenderungen = false;
-            foreach (DataTable tabelle in tabellen)
-                foreach (DataRow row in tabelle.Rows)
-                    aenderungen |= row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted || (row.RowState == DataRowState.Modified && geaendert(row));
-            if (!aenderungen) return BaseEnumTry2SaveResult.NoDataToSave;
+            if (!aenderungen(tabellen)) return BaseEnumTry2SaveResult.NoDataToSave;
 
             switch (MessageBox.Show(this.MessageFromManager("DataSaveQuestion"), this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
             {
@@ -545,6 +541,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                         MessageBox.Show(string.Format(this.MessageFromManager("UnspecifiedDataSaveError"), ex.Message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return BaseEnumTry2SaveResult.SaveFailure;
                     }
+                    // das Speichern hat abgelehnt (z.B. ein Routenname, der schon vergeben ist): seine Meldung steht schon da
+                    if (aenderungen(tabellen)) return BaseEnumTry2SaveResult.SaveFailure;
                     MessageBox.Show(this.MessageFromManager("DataSave01"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return BaseEnumTry2SaveResult.Saved;
                 case DialogResult.No:
@@ -552,6 +550,17 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
                 default:
                     return BaseEnumTry2SaveResult.UserSaidCancel;
             }
+        }
+
+        /// <summary>
+        /// Hinzugefuegte, geloeschte oder mit anderen Werten geaenderte Zeilen in den Tabellen
+        /// </summary>
+        private static bool aenderungen(DataTable[] tabellen)
+        {
+            foreach (DataTable tabelle in tabellen)
+                foreach (DataRow row in tabelle.Rows)
+                    if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Deleted || (row.RowState == DataRowState.Modified && geaendert(row))) return true;
+            return false;
         }
 
         /// <summary>
@@ -677,10 +686,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         private void speichereRoute()
         {
             if (this.destinationsDS.RoutenStamm.Count == 0) return;
-            this.grdRoutenStamm.EndEdit();
-            this.grdRouten.EndEdit();
-            this.BindingContext[this.grdRoutenStamm.DataSource].EndCurrentEdit();
-            this.BindingContext[this.grdRouten.DataSource].EndCurrentEdit();
+            this.beendeRoutenBearbeitung();
 
             string name = this.destinationsDS.RoutenStamm[0].Name;
             string meldung = null;
@@ -699,6 +705,18 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.destinationsDS.Routen.AcceptChanges();
             this.routeNameAlt = name;
             this.ladeDateiListe(this.trvRouten, this.konstanten.PfadPCRouten, "*.xml", "AllRoutes");
+        }
+
+        /// <summary>
+        /// Uebernimmt die Bearbeitung der Tabellen in die Zeilen, auch die der aktuellen Zeile nach einer verlassenen Zelle
+        /// </summary>
+        private void beendeRoutenBearbeitung()
+        {
+            if (this.destinationsDS.RoutenStamm.Count == 0) return;
+            this.grdRoutenStamm.EndEdit();
+            this.grdRouten.EndEdit();
+            this.BindingContext[this.grdRoutenStamm.DataSource].EndCurrentEdit();
+            this.BindingContext[this.grdRouten.DataSource].EndCurrentEdit();
         }
 
         private void loescheDatei(TreeView baum)
