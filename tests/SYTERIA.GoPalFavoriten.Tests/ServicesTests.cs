@@ -233,6 +233,15 @@ namespace SYTERIA.GoPalFavoriten.Tests
             Assert.Equal(1L, this.manager.NewIdFromNummern(this.connection, "MeinePOIs", true));
             Assert.Equal(2L, this.manager.NewIdFromNummern(this.connection, "MeinePOIs", false));
             Assert.Throws<Exception>(() => this.manager.NewIdFromNummern(this.connection, "Unbekannt", false));
+            // der Fehler beendet die begonnene Transaktion
+            Assert.Throws<Exception>(() => this.manager.NewIdFromNummern(this.connection, "Unbekannt", true));
+            Assert.Equal(3L, this.manager.NewIdFromNummern(this.connection, "MeinePOIs", true));
+        }
+
+        [Fact]
+        public void MachEinenIntOhneZahlGibtMinusEins()
+        {
+            Assert.Equal(new[] { 42, -1, -1, -1 }, new object[] { "42", "abc", "99999999999", null }.Select(this.manager.MachEinenInt));
         }
 
         #endregion
@@ -299,7 +308,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
             using (DialogAntwort dialoge = new DialogAntwort())
             {
                 this.xmlManager.LeseRoute(this.datei("kaputt.xml", "<tour><dest"), ds);
-                Assert.Equal(new[] { "Diese Route hat kein gültiges xml-Format, kann diese nicht anzeigen." }, dialoge.Texte);
+                this.xmlManager.LeseRoute(this.datei("fremd.xml", "<gpx />"), ds);
+                Assert.Equal(Enumerable.Repeat("Diese Route hat kein gültiges xml-Format, kann diese nicht anzeigen.", 2), dialoge.Texte);
             }
         }
 
@@ -342,7 +352,13 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 ds.destinations.Rows.Add(row);
             }
 
-            Assert.True(this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(ds, this.verzeichnis + "export.gpx", touren));
+            // eine andere xml-Datei im Routen-Ordner wird gemeldet und uebergangen
+            File.WriteAllText(touren + "Notiz.xml", "<config />");
+            using (DialogAntwort dialoge = new DialogAntwort())
+            {
+                Assert.True(this.xmlManager.SaveAllFavoritesAndRoutesForGarminGPX(ds, this.verzeichnis + "export.gpx", touren));
+                Assert.NotEmpty(dialoge.Texte);
+            }
 
             Destinations gelesen = new Destinations();
             this.xmlManager.GetGarminFavoritenFromGPX(gelesen, this.verzeichnis + "export.gpx");
@@ -444,6 +460,14 @@ namespace SYTERIA.GoPalFavoriten.Tests
                 Assert.True(pna.TestDeviceConnected(true));
                 Assert.False(pna.CopyFavoritenDBVonPNA(this.verzeichnis, k.PfadPNAFavoritenDB, k.DbName));
                 Assert.Equal(new[] { "NoPNAFound", "FavoritenNavigationClose" }, dialoge.Texte);
+
+                // fehlt die Datenbank am PC, bleibt die des PNA
+                string navi = this.geraet("My Flash Disk/settings/0/Navigation");
+                File.WriteAllText(navi + "Destinations.db", "pna");
+                Assert.False(pna.CopyFavoritenDBZumPNA(this.verzeichnis, k.PfadPNAFavoritenDB, k.DbName));
+                Assert.StartsWith("FehlerAufDemPNA", dialoge.Texte.Last());
+                Assert.Equal(new[] { "Destinations.db" }, namen(navi));
+                Assert.Equal("pna", File.ReadAllText(navi + "Destinations.db"));
             }
         }
 

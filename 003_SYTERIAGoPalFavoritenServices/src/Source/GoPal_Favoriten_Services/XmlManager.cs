@@ -79,6 +79,9 @@ namespace SYTERIA.GoPalFavoriten.Services
                     vehicleNode = xmlDocument.SelectSingleNode("Tour");
                     actVersion = GoPalEnumVersion.v501;
                 }
+                //weder tour noch Tour: keine Route
+                if (vehicleNode == null)
+                    throw new XmlException("Keine Route: " + dokument);
 
                 //Version speichern
                 stammRow.RoutenVersion = (int) actVersion;
@@ -1011,6 +1014,8 @@ namespace SYTERIA.GoPalFavoriten.Services
             {
                 FileInfo info = file;
                 LeseRoute(routenDirectory + info.Name, destinationsDS);
+                //eine Datei, die keine Route ist, wird übergangen
+                if (destinationsDS.RoutenStamm.Count == 0) continue;
                 //einen Routenknoten erstellen
                 XmlNode rteNode = gpxDocument.CreateElement("rte");
 

@@ -235,7 +235,19 @@ namespace SYTERIA.GoPalFavoriten.Services
             }
 
             // Copy file to the device.
-            this.rapi.CopyFileToDevice(pfadPC + dbName + ".db", pfadPNA + dbName + ".db");
+            try
+            {
+                this.rapi.CopyFileToDevice(pfadPC + dbName + ".db", pfadPNA + dbName + ".db");
+            }
+            catch (RAPIException ex)
+            {
+                // gesicherte db wieder herstellen
+                this.rapi.MoveDeviceFile(pfadPNA + dbName + ".Save", pfadPNA + dbName + ".db");
+                MessageBox.Show(this.formMain.MessageFromManager("FehlerAufDemPNA") + System.Environment.NewLine + ex.Message, this.meldungCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                result = false;
+                this.rapi.Disconnect();
+                return result;
+            }
             MessageBox.Show(this.formMain.MessageFromManager("FavoritenCopyZumPNAOk"), this.meldungCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.rapi.Disconnect();
             return result;

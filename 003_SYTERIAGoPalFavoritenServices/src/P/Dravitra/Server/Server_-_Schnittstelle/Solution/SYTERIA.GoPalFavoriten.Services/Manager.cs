@@ -99,6 +99,14 @@ namespace SYTERIA.GoPalFavoriten.Services
             {
                 //Fehler, wenn ungültige Konvertierung
             }
+            catch (FormatException)
+            {
+                //Fehler, wenn keine Zahl
+            }
+            catch (OverflowException)
+            {
+                //Fehler, wenn die Zahl zu groß ist
+            }
 
             return zahl;
         }
@@ -264,7 +272,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                     myCommand.ExecuteScalar();
                 }
             }
-            catch (SqlException e)
+            catch (Exception e)
             {
                 if (commit)
                 {
