@@ -171,7 +171,18 @@ namespace SYTERIA.GoPalFavoriten.Tests
             string touren = this.u.Verzeichnis + "neueTouren";
             this.u.Favorit().Starten();
 
+            // ein Pfad, der nicht angelegt werden kann, wird gemeldet und nicht uebernommen
+            File.WriteAllText(touren, "Datei");
             Bediener b = klicken(this.u.Form, BaseEnumUserAction.DoShowOptions, (Action<Form>)(dialog =>
+            {
+                ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPfadPCRouten").Text = touren + "/Touren";
+                ok(dialog);
+            }));
+            Assert.Single(b.Meldungen);
+            Assert.Equal(this.u.PfadRouten, this.u.Form.GetOneProgramParameter("PfadPCRouten"));
+            File.Delete(touren);
+
+            b = klicken(this.u.Form, BaseEnumUserAction.DoShowOptions, (Action<Form>)(dialog =>
             {
                 Assert.Equal(this.u.PfadRouten, ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPfadPCRouten").Text);
                 ProgrammUmgebung.Steuerelement<TextBox>(dialog, "txtPfadPCRouten").Text = touren;
@@ -366,7 +377,7 @@ namespace SYTERIA.GoPalFavoriten.Tests
             Assert.Equal(this.meldungen("CreatePOIComplete"), b.Meldungen);
             string[] csv = File.ReadAllLines(this.u.PfadPoi + "auswahl.csv");
             Assert.Equal("CountryCode;Type;Name;PostalCode;City;Street;HouseNumber;Longitude;Latitude;Telephone;NationalImportance;SourceID;ExtensionContentType;ExtensionContent", csv[0]);
-            Assert.Equal(new[] { "AUT;1;Anna, Wien;;Wien;;;16,5;48,25;;0;;;", "DEU;2;Hotel 'Rhein';;K?ln;;;6,5;50,75;0228 2;1;;;" }, csv.Skip(1).OrderBy(z => z));
+            Assert.Equal(new[] { "AUT;1;Anna, Wien;;Wien;;;16,5;48,25;;0;;;", "DEU;2;Hotel 'Rhein';;Köln;;;6,5;50,75;0228 2;1;;;" }, csv.Skip(1).OrderBy(z => z));
             byte[] psf = File.ReadAllBytes(karten + "auswahl.psf");
             Assert.Equal(File.ReadAllBytes(this.u.PfadPoi + "auswahl.psf"), psf);
             Assert.Equal(new byte[] { (byte)'P', (byte)'S', (byte)'F', 3, 0, 0, 0 }, psf.Take(7));
@@ -425,6 +436,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
             {
                 ProgrammUmgebung.Steuerelement<RadioButton>(dialog, format).Checked = true;
                 dialog.GetType().GetMethod("btnFile_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+                // die Datei ein zweites Mal geladen (wie nach ihrer zweiten Wahl): ihre Zeilen werden nur einmal importiert
+                dialog.GetType().GetMethod(format == "rbtCsv" ? "loadCsvData" : "loadExcelData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { datei });
                 ok(dialog);
             }), datei);
 

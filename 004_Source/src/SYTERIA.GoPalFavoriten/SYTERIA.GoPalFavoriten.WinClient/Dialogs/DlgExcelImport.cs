@@ -389,6 +389,11 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             Encoding encoding = Encoding.Unicode;
             char trenner = ';';
 
+            if (activeTab == GoPalEnumActiveTab.Destinations)
+                this.destinationsImportsDS.destinations.Clear();
+            if (activeTab == GoPalEnumActiveTab.FavouritePlaces)
+                this.syteriaNetGoPalImportDS.MeinePOIs.Clear();
+
             using (StreamReader sr = new StreamReader(fileName, encoding))
             {
                 string line = sr.ReadLine();

@@ -51,12 +51,22 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         public override void OnOk(object sender, EventArgs e)
         {
-            txtPfadPCFavoritenDB.Text = checkLokalDirectory(txtPfadPCFavoritenDB.Text);
-            txtPfadPCRouten.Text = checkLokalDirectory(txtPfadPCRouten.Text);
-            txtPfadPCRoutenSave.Text = checkLokalDirectory(txtPfadPCRoutenSave.Text);
-            txtPfadPCUserTracks.Text = checkLokalDirectory(txtPfadPCUserTracks.Text);
-            txtPfadPCDBSyteriaNet.Text = checkLokalDirectory(txtPfadPCDBSyteriaNet.Text);
-            txtPfadPCPoiFiles.Text = checkLokalDirectory(txtPfadPCPoiFiles.Text);
+            try
+            {
+                txtPfadPCFavoritenDB.Text = checkLokalDirectory(txtPfadPCFavoritenDB.Text);
+                txtPfadPCRouten.Text = checkLokalDirectory(txtPfadPCRouten.Text);
+                txtPfadPCRoutenSave.Text = checkLokalDirectory(txtPfadPCRoutenSave.Text);
+                txtPfadPCUserTracks.Text = checkLokalDirectory(txtPfadPCUserTracks.Text);
+                txtPfadPCDBSyteriaNet.Text = checkLokalDirectory(txtPfadPCDBSyteriaNet.Text);
+                txtPfadPCPoiFiles.Text = checkLokalDirectory(txtPfadPCPoiFiles.Text);
+            }
+            catch (Exception ex)
+            {
+                // ein Verzeichnis kann nicht angelegt werden: Meldung, die Optionen werden nicht übernommen
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.DialogResult = DialogResult.None;
+                return;
+            }
 
             if (!txtPfadPNAFavoritenDB.Text.EndsWith("\\"))
                 txtPfadPNAFavoritenDB.Text += "\\";

@@ -305,7 +305,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             }
 
             // set therequired codepage
-            enc = System.Text.Encoding.ASCII;
+            enc = System.Text.Encoding.UTF8;
 
             using (csv = new System.IO.StreamWriter(csvFile, true, enc))
             {
