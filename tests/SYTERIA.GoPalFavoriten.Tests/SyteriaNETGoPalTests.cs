@@ -18,8 +18,21 @@ namespace SYTERIA.GoPalFavoriten.Tests
         public void DatenbankAnlegenTexteLesenPoisSchreiben()
         {
             string datei = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "syteriaNETGopal.db");
+            string skript = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "syteriaNETGopal.sql");
             try
             {
+                // scheitert das Skript, bleibt keine leere Datenbank zurueck, die der naechste Start nicht mehr anlegt
+                File.Move(skript, skript + ".weg");
+                try
+                {
+                    Assert.Throws<FileNotFoundException>(() => SyteriaNETGoPalDatenbank.Oeffnen(datei));
+                }
+                finally
+                {
+                    File.Move(skript + ".weg", skript);
+                }
+                Assert.False(File.Exists(datei));
+
                 using (SQLiteConnection connection = SyteriaNETGoPalDatenbank.Oeffnen(datei))
                 {
                     GoPaLTexteTableAdapter texteTA = new GoPaLTexteTableAdapter();

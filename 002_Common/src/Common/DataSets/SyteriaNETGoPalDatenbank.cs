@@ -26,9 +26,19 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets
 
             if (anlegen)
             {
-                SQLiteCommand befehl = connection.CreateCommand();
-                befehl.CommandText = File.ReadAllText(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database"), "syteriaNETGopal.sql"));
-                befehl.ExecuteNonQuery();
+                try
+                {
+                    SQLiteCommand befehl = connection.CreateCommand();
+                    befehl.CommandText = File.ReadAllText(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database"), "syteriaNETGopal.sql"));
+                    befehl.ExecuteNonQuery();
+                }
+                catch
+                {
+                    // ohne Tabellen bleibt keine Datei zurück: der nächste Start legt sie wieder an
+                    connection.Dispose();
+                    File.Delete(datei);
+                    throw;
+                }
             }
 
             return connection;
