@@ -73,7 +73,7 @@ namespace SYTERIA.GoPalFavoriten.Services
         /// </summary>
         public string HtmlFile
         {
-            get { return "gopal4favoritengoogleearth.html/"; }
+            get { return "gopal4favoritengoogleearth.html"; }
         }
         private bool mouseClickOk = false;
         /// <summary>
@@ -180,10 +180,10 @@ namespace SYTERIA.GoPalFavoriten.Services
         /// </summary>
         /// <param name="latitude">Latitude</param>
         /// <param name="longitude">Longitude</param>
-        /// <param name="claerOldMinipin">gibt an ob der alte Punkt gelöscht werden soll</param>
-        public void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin)
+        /// <param name="clearOldMinipin">gibt an ob der alte Punkt gelöscht werden soll</param>
+        public void SetMiniPinInMap(double latitude, double longitude, bool clearOldMinipin)
         {
-            if (claerOldMinipin) this.executeScript(clearMiniPin);
+            if (clearOldMinipin) this.executeScript(clearMiniPin);
             this.executeScript(addMiniPinInMap, new object[] { latitude, longitude });
         }
 

@@ -5,14 +5,14 @@ namespace SYTERIA.GoPalFavoriten.Services
 {
     public interface IMapProviderService
     {
-        void Init(double longitude, double latidute, int zoom);
+        void Init(double latitude, double longitude, int zoom);
         void ResizeTheMap();
         void SetPinInMap(string name, double latitude, double longitude, bool clearOldPins);
         void ShowAllPinsInMap();
         void ClearAllPins();
         void CenterMap(double latitude, double longitude);
         void SearchAddressInMap(string address);
-        void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin);
+        void SetMiniPinInMap(double latitude, double longitude, bool clearOldMinipin);
         void ShowTrackInMap(Common.DataSets.Destinations.UserTracksDataTable userTracks);
         void ShowPointsAsRoute(Common.DataSets.Destinations.RoutenDataTable route);
         bool IsConnectionAvailable();

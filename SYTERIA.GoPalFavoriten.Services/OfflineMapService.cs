@@ -46,7 +46,7 @@ namespace SYTERIA.GoPalFavoriten.Services
         {
 
         }
-        public void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin)
+        public void SetMiniPinInMap(double latitude, double longitude, bool clearOldMinipin)
         {
 
         }
@@ -97,7 +97,7 @@ namespace SYTERIA.GoPalFavoriten.Services
         }
         public string HtmlFile
         {
-            get { return "GoPal4FavoritenOffline.html/"; }
+            get { return "GoPal4FavoritenOffline.html"; }
         }
         public bool MouseClickOk
         {

@@ -21,7 +21,7 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         }
 
-        public void Init(double longitude, double latidute, int zoom)
+        public void Init(double latitude, double longitude, int zoom)
         {
 
         }
@@ -49,7 +49,7 @@ namespace SYTERIA.GoPalFavoriten.Services
         {
 
         }
-        public void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin)
+        public void SetMiniPinInMap(double latitude, double longitude, bool clearOldMinipin)
         {
 
         }
@@ -98,7 +98,7 @@ namespace SYTERIA.GoPalFavoriten.Services
         }
         public string HtmlFile
         {
-            get { return "gopal4favoritengoogleearth.html/"; }
+            get { return "gopal4favoritengoogleearth.html"; }
         }
         public bool MouseClickOk
         {

@@ -34,9 +34,9 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         }
 
-        public void Init(double latidute, double longitude, int zoom)
+        public void Init(double latitude, double longitude, int zoom)
         {
-            executeScript(StartTheMap, latidute, longitude, zoom, browserKarte.Width, browserKarte.Height);
+            executeScript(StartTheMap, latitude, longitude, zoom, browserKarte.Width, browserKarte.Height);
         }
 
         public void ResizeTheMap()
@@ -74,9 +74,9 @@ namespace SYTERIA.GoPalFavoriten.Services
             executeScript(SearchAddress, address);
         }
 
-        public void SetMiniPinInMap(double latitude, double longitude, bool claerOldMinipin)
+        public void SetMiniPinInMap(double latitude, double longitude, bool clearOldMinipin)
         {
-            if (claerOldMinipin)
+            if (clearOldMinipin)
                 executeScript(ClearMiniPin);
             executeScript(AddMiniPinInMap, latitude, longitude);
         }

@@ -192,7 +192,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             }
             this.mapService.BrowserKarte = this.browserKarte;
             this.browserKarte.ObjectForScripting = this.mapService;
-            this.browserKarte.Navigate(Path.Combine(Application.StartupPath, this.mapService.HtmlFile.TrimEnd('/')));
+            this.browserKarte.Navigate(Path.Combine(Application.StartupPath, this.mapService.HtmlFile));
         }
 
         private void browserKarte_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
