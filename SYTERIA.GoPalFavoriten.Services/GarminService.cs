@@ -47,12 +47,12 @@ namespace SYTERIA.GoPalFavoriten.Services
         public string SelectOutputGPXFile()
         {
             string filename = null;
-            SaveFileDialog openFileDialog1 = new SaveFileDialog();
-            openFileDialog1.Filter = "Garmin gpx files (*.gpx)|*.gpx|All files (*.*)|*.*";
+            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
+            saveFileDialog1.Filter = "Garmin gpx files (*.gpx)|*.gpx|All files (*.*)|*.*";
 
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                filename = openFileDialog1.FileName;
+                filename = saveFileDialog1.FileName;
             }
 
             return filename;
@@ -65,8 +65,6 @@ namespace SYTERIA.GoPalFavoriten.Services
         /// <returns>true...erfolgreich</returns>
         public bool MergeInDestination(Destinations destinationsDS)
         {
-            bool ret = true;
-
             //GarminFavoriten
             Destinations.destinationsRow rowDestination;
             foreach (Destinations.GarminFavoritenRow rowGarmin in destinationsDS.GarminFavoriten)
@@ -78,7 +76,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 rowDestination.poiAdditionalInfo = rowGarmin.poiAdditionalInfo;
                 destinationsDS.destinations.Rows.Add(rowDestination);
             }
-            return ret;
+            return true;
         }
 
         /// <summary>
@@ -88,8 +86,6 @@ namespace SYTERIA.GoPalFavoriten.Services
         /// <returns>true...erfolgreich</returns>
         public bool WriteRoutenGoPalXML(Destinations destinationsDS, string routenDirectory)
         {
-            bool ret = true;
-
             Destinations.RoutenStammRow rowRoutenStamm;
             DataRow[] tmpRows;
             Destinations.GarminRoutenRow rowGarminRoute;
@@ -121,7 +117,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 }
                 this.xmlManager.schreibenRoute(routenDirectory, String.Empty, destinationsDS, true);
             }
-            return ret;
+            return true;
         }
     }
 }

@@ -304,7 +304,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             {
                 this.rapi.CreateDeviceDirectory(pfadPNASave);
             }
-            catch (RAPIException ex2)
+            catch (RAPIException ex)
             {
             }
             try
@@ -333,7 +333,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                     rapi.CopyFileToDevice(pfadPC + file.Name, pfadPNA + file.Name, true);
                 }
             }
-            catch (RAPIException ex3)
+            catch (RAPIException ex)
             {
                 // Fehler beim Kopieren
                 MessageBox.Show(this.formMain.MessageFromManager("FavoritenNavigationClose"), this.meldungCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
