@@ -70,15 +70,11 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         public string WindowsUserId()
         {
-            string windowsUser = "Unknown";
-
             IntPtr winToken = WindowsIdentity.GetCurrent().Token;
 
             WindowsIdentity wi = new WindowsIdentity(winToken);
 
-            windowsUser = wi.Name.Substring(wi.Name.LastIndexOf(@"\") + 1);
-
-            return windowsUser;
+            return wi.Name.Substring(wi.Name.LastIndexOf(@"\") + 1);
         }
         
         public int MachEinenInt(object obj)
@@ -138,14 +134,14 @@ namespace SYTERIA.GoPalFavoriten.Services
                 if (abbrivation)
                 {
                     if (int64)
-                        dt.Rows.Add(new object[] { Convert.ToInt64(row.txtnr), row.kuerzel });
+                        dt.Rows.Add(new object[] { row.txtnr, row.kuerzel });
                     else
                         dt.Rows.Add(new object[] { Convert.ToInt32(row.txtnr), row.kuerzel });
                 }
                 else
                 {
                     if (int64)
-                        dt.Rows.Add(new object[] { Convert.ToInt64(row.txtnr), row.bezeichnung });
+                        dt.Rows.Add(new object[] { row.txtnr, row.bezeichnung });
                     else
                         dt.Rows.Add(new object[] { Convert.ToInt32(row.txtnr), row.bezeichnung });
                 }
@@ -288,7 +284,7 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         public long GetLastIdFromNummern(SQLiteConnection myConnection, string keyField)
         {
-            long newId = -1;
+            long lastId = -1;
 
             SQLiteCommand myCommand = myConnection.CreateCommand();
             myCommand.Parameters.AddWithValue("@keyField", keyField);
@@ -300,17 +296,17 @@ namespace SYTERIA.GoPalFavoriten.Services
                 long anzahl = Convert.ToInt64(myCommand.ExecuteScalar(), this.Culture);
 
                 if (anzahl != 1)
-                    return newId;
+                    return lastId;
 
                 myCommand.CommandText = "select seq from  sqlite_sequence where name = @keyField";
-                newId = Convert.ToInt64(myCommand.ExecuteScalar(), this.Culture);
+                lastId = Convert.ToInt64(myCommand.ExecuteScalar(), this.Culture);
             }
             catch (SqlException e)
             {
                 throw e;
             }
 
-            return newId;
+            return lastId;
         }
 		
         public TreeNode AufbauBaumFavoriten(Destinations destinationsDS)
@@ -452,24 +448,24 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         private TreeNode searchPoiTypeNode(long poiType, long poiTypeId, SyteriaNETGoPal syteriaNETGoPalDS, TreeNode parentNode)
 	    {
-            TreeNode return_TreeNode = null;
+            TreeNode poiTypeNode = null;
 
-            foreach (TreeNode child_TreeNode in parentNode.Nodes)
+            foreach (TreeNode childNode in parentNode.Nodes)
             {
-                if (child_TreeNode.Tag != null)
+                if (childNode.Tag != null)
                 {
                     GoPalTreeNodeInfo tnInfo;
-                    tnInfo = (GoPalTreeNodeInfo)child_TreeNode.Tag;
+                    tnInfo = (GoPalTreeNodeInfo)childNode.Tag;
 
                     if (tnInfo.NodeType == GopalTreeNodeType.PoiType && tnInfo.Id == poiType)
                     {
-                        return_TreeNode = child_TreeNode;
+                        poiTypeNode = childNode;
                         break;
                     }
                 }
             }
 
-            if (return_TreeNode == null)
+            if (poiTypeNode == null)
             {
                 String newNodeText = String.Empty;
 
@@ -488,16 +484,16 @@ namespace SYTERIA.GoPalFavoriten.Services
                     throw new Exception("POI-Hierarchy,  POITypeId = " + poiTypeId.ToString() + " not found in POI Types/Structure");
                 }
 
-                return_TreeNode = new TreeNode(newNodeText);
+                poiTypeNode = new TreeNode(newNodeText);
 
                 GoPalTreeNodeInfo tnInfo;
                 tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.PoiType, poiType, false);
-                return_TreeNode.Tag = tnInfo;
+                poiTypeNode.Tag = tnInfo;
 
-                parentNode.Nodes.Add(return_TreeNode);
+                parentNode.Nodes.Add(poiTypeNode);
             }
 
-            return return_TreeNode;
+            return poiTypeNode;
 	    }
 		
         public bool KnotenNeuePosition(Destinations destinationsDS, Int64 id, out bool deleteNode)
@@ -588,54 +584,54 @@ namespace SYTERIA.GoPalFavoriten.Services
             long type = Convert.ToInt64(dr[0]["type"]);
             long cc = Convert.ToInt64(dr[0]["countryCode"]);
 
+            TreeNode rootNode = new TreeNode();
             TreeNode typeNode = new TreeNode();
             TreeNode ccNode = new TreeNode();
-            TreeNode destNode = new TreeNode();
 
             //TreeRoot holen
-            typeNode = treeView.Nodes[0];
+            rootNode = treeView.Nodes[0];
                         
             //TypeKnoten suchen oder hinzufuegen
 
-            foreach (TreeNode node in typeNode.Nodes)
+            foreach (TreeNode node in rootNode.Nodes)
             {
                 if (type == ((GoPalTreeNodeInfo)node.Tag).Id)
+                {
+                    typeNode = node;
+                    break;
+                }
+            }
+
+            if (typeNode.Tag == null)
+            {
+                typeNode.Text = this.GetTextFromTextTable(GoPalEnumTextTypes.TypeFavorite, type);
+                GoPalTreeNodeInfo tnInfo;
+                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Type, type, false);
+                typeNode.Tag = tnInfo;
+                rootNode.Nodes.Add(typeNode);
+            }
+
+            //CC-Knoten suchen oder hinzufuegen
+            foreach (TreeNode node in typeNode.Nodes)
+            {
+                if (cc == ((GoPalTreeNodeInfo)node.Tag).Id)
                 {
                     ccNode = node;
                     break;
                 }
             }
-
+            
+            //CC-Knoten hinzufuegen
             if (ccNode.Tag == null)
             {
-                ccNode.Text = this.GetTextFromTextTable(GoPalEnumTextTypes.TypeFavorite, type);
+                ccNode.Text = this.GetTextFromTextTable(GoPalEnumTextTypes.GeoCountryCode, cc);
                 GoPalTreeNodeInfo tnInfo;
-                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Type, type, false);
+                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Type, cc, false);
                 ccNode.Tag = tnInfo;
                 typeNode.Nodes.Add(ccNode);
             }
 
-            //CC-Knoten suchen oder hinzufuegen
-            foreach (TreeNode node in ccNode.Nodes)
-            {
-                if (cc == ((GoPalTreeNodeInfo)node.Tag).Id)
-                {
-                    destNode = node;
-                    break;
-                }
-            }
-            
-            //CC-Knoten hinzufuegen
-            if (destNode.Tag == null)
-            {
-                destNode.Text = this.GetTextFromTextTable(GoPalEnumTextTypes.GeoCountryCode, cc);
-                GoPalTreeNodeInfo tnInfo;
-                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Type, cc, false);
-                destNode.Tag = tnInfo;
-                ccNode.Nodes.Add(destNode);
-            }
-
-            destNode.Nodes.Add(selectedNode);            
+            ccNode.Nodes.Add(selectedNode);            
             treeView.SelectedNode = selectedNode;
         }
 
@@ -784,66 +780,50 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         public double MercatorLongitudeUmrechnen(string wert)
         {
-            double longitude = 0;
             double radiusErde = 6371000;
-            double managerWert = 0;
+            double mercatorWert = 0;
 
 			try
             {
-				managerWert = Convert.ToDouble(wert);
+				mercatorWert = Convert.ToDouble(wert);
 			}
 			catch (FormatException) {}
             
-            longitude = Math.Round(managerWert * 180 / (radiusErde*Math.PI), 5, MidpointRounding.AwayFromZero);
-
-            return longitude;
+            return Math.Round(mercatorWert * 180 / (radiusErde*Math.PI), 5, MidpointRounding.AwayFromZero);
         }
 
         public double MercatorLatitudeUmrechnen(string wert)
         {
-            double latitude = 0;
 			double radiusErde = 6371000;
-			double manager_latitude = 0;
+			double mercatorWert = 0;
 
 			try
 			{
-              manager_latitude = Convert.ToDouble(wert);
+              mercatorWert = Convert.ToDouble(wert);
             }
             catch (FormatException) {}
 
-            latitude = Math.Round((2 * (Math.Atan(Math.Exp(manager_latitude / radiusErde)) - (Math.PI / 4)) / Math.PI * 180), 5, MidpointRounding.AwayFromZero);
-
-            return latitude;
+            return Math.Round((2 * (Math.Atan(Math.Exp(mercatorWert / radiusErde)) - (Math.PI / 4)) / Math.PI * 180), 5, MidpointRounding.AwayFromZero);
         }
 
         public long LongitudeMercatorUmrechnen(double longitude)
         {
-            long manager_longitude = 0;
             double radiusErde = 6371000;
 			
-			manager_longitude = (long)Math.Round(longitude * radiusErde * Math.PI / 180, 0, MidpointRounding.AwayFromZero);
-
-            return manager_longitude;
+			return (long)Math.Round(longitude * radiusErde * Math.PI / 180, 0, MidpointRounding.AwayFromZero);
         }
 		
         public long LatitudeMercatorUmrechnen(double latitude)
         {
-            long manager_latitude =0;
             double radiusErde = 6371000;
 			
-            manager_latitude = (long)Math.Round(Math.Log(Math.Tan(latitude * Math.PI / 360 + Math.PI / 4)) * radiusErde, 0, MidpointRounding.AwayFromZero);
-
-			return manager_latitude;
+            return (long)Math.Round(Math.Log(Math.Tan(latitude * Math.PI / 360 + Math.PI / 4)) * radiusErde, 0, MidpointRounding.AwayFromZero);
         }   
 		
 		public double DistanceBetween2Points(double latitude1, double longitude1, double latitude2, double longitude2)
         {
-            double meter = 0;
-			
-            meter = Math.Round(Math.Acos(Math.Sin(latitude1 * Math.PI / 180) * Math.Sin(latitude2 * Math.PI / 180) + Math.Cos(latitude1 * Math.PI / 180)
+            return Math.Round(Math.Acos(Math.Sin(latitude1 * Math.PI / 180) * Math.Sin(latitude2 * Math.PI / 180) + Math.Cos(latitude1 * Math.PI / 180)
                                   * Math.Cos(latitude2 * Math.PI / 180) * Math.Cos((longitude2 - longitude1) * (Math.PI / 180))) * 6371000, 1, MidpointRounding.AwayFromZero);
-
-			return meter;
 
         }
 		
@@ -901,8 +881,8 @@ namespace SYTERIA.GoPalFavoriten.Services
         {
             Destinations.destinationsRow dr = (Destinations.destinationsRow)destinationsDS.destinations.NewRow();
             dr.name = "[neues Ziel]";
-            dr.type = (long)Konstanten.TypeFavourite;
-            dr.countryCode = (long)Konstanten.CountryCodeNotSpecified;
+            dr.type = Konstanten.TypeFavourite;
+            dr.countryCode = Konstanten.CountryCodeNotSpecified;
             dr.geocoderType = 255;
             dr.poiSearchType = 0;
             dr.hotelAmenities = 0;
