@@ -73,14 +73,14 @@ namespace SYTERIA.GoPalFavoriten.Services
                 GoPalEnumVersion actVersion = GoPalEnumVersion.v10;
 
                 //Knoten-Name für die Stammdaten
-                XmlNode vehicleNode = xmlDocument.SelectSingleNode("tour");
-                if (vehicleNode == null)
+                XmlNode tourNode = xmlDocument.SelectSingleNode("tour");
+                if (tourNode == null)
                 {
-                    vehicleNode = xmlDocument.SelectSingleNode("Tour");
+                    tourNode = xmlDocument.SelectSingleNode("Tour");
                     actVersion = GoPalEnumVersion.v501;
                 }
                 //weder tour noch Tour: keine Route
-                if (vehicleNode == null)
+                if (tourNode == null)
                     throw new XmlException("Keine Route: " + dokument);
 
                 //Version speichern
@@ -89,7 +89,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 XmlNode optionsNode = null;
                 if (actVersion == GoPalEnumVersion.v501)
                 {
-                    optionsNode = vehicleNode.SelectSingleNode("RouteOptions");
+                    optionsNode = tourNode.SelectSingleNode("RouteOptions");
 
                     //Loop über die RoutenOptions Node
                     foreach (XmlNode optionsV501Node in optionsNode)
@@ -160,25 +160,25 @@ namespace SYTERIA.GoPalFavoriten.Services
                                                     speedNode.Attributes["speed"].Value.Replace(".", decimalSeperator));
                                             stammRow.VehicleSpeedNonMotorwayUnit =
                                                 speedNode.Attributes["unit"].Value;
-                                            foreach (XmlNode vehicleNode2 in speedNode)
+                                            foreach (XmlNode vehicleSpeedNode in speedNode)
                                             {
-                                                switch (vehicleNode2.Name)
+                                                switch (vehicleSpeedNode.Name)
                                                 {
                                                     case "MotorWay":
                                                         stammRow.VehicleSpeedMotorway =
                                                             Convert.ToDecimal(
-                                                                vehicleNode2.Attributes["speed"].Value.Replace(
+                                                                vehicleSpeedNode.Attributes["speed"].Value.Replace(
                                                                     ".", decimalSeperator));
                                                         stammRow.VehicleSpeedMotorwayUnit =
-                                                            vehicleNode2.Attributes["unit"].Value;
+                                                            vehicleSpeedNode.Attributes["unit"].Value;
                                                         break;
                                                     case "PedestrianArea":
                                                         stammRow.VehicleSpeedInPedestrianArea =
                                                             Convert.ToDecimal(
-                                                                vehicleNode2.Attributes["speed"].Value.Replace(
+                                                                vehicleSpeedNode.Attributes["speed"].Value.Replace(
                                                                     ".", decimalSeperator));
                                                         stammRow.VehicleSpeedInPedestrianAreaUnit =
-                                                            vehicleNode2.Attributes["unit"].Value;
+                                                            vehicleSpeedNode.Attributes["unit"].Value;
                                                         break;
                                                 }
                                             }
@@ -203,7 +203,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 }
                 else
                 {
-                    optionsNode = vehicleNode.SelectSingleNode("options");
+                    optionsNode = tourNode.SelectSingleNode("options");
 
                     //Attribute des Options-Knotens bearbeiten
                     foreach (XmlAttribute myAttribute in optionsNode.Attributes)
@@ -263,7 +263,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 int zaehler = 0;
 
                 //Loop über die Kindknoten ab dem Root-Knoten (tour/Tour)
-                foreach (XmlNode xmlDest in vehicleNode.ChildNodes)
+                foreach (XmlNode xmlDest in tourNode.ChildNodes)
                 {
                     if (xmlDest.Name == "Destination") //v50
                     {
@@ -525,50 +525,48 @@ namespace SYTERIA.GoPalFavoriten.Services
                 XmlNode optionsNode = xmlDocument.CreateNode(XmlNodeType.Element, "RouteOptions", string.Empty);
                 routeNode.AppendChild(optionsNode);
                 optionsNode.AppendChild(create50Node(xmlDocument, "NaviMode", "value",
-                                                     destinationsDS.RoutenStamm[0].NaviMode.ToString(), null, null));
+                                                     destinationsDS.RoutenStamm[0].NaviMode, null, null));
                 optionsNode.AppendChild(create50Node(xmlDocument, "OptimizationMode", "value",
-                                                     destinationsDS.RoutenStamm[0].OptimizationMode.ToString(), null,
+                                                     destinationsDS.RoutenStamm[0].OptimizationMode, null,
                                                      null));
                 optionsNode.AppendChild(create50Node(xmlDocument, "TTIBypass", "calculation",
-                                                     destinationsDS.RoutenStamm[0].TTIBypassCalculation.ToString(),
-                                                     "mode", destinationsDS.RoutenStamm[0].TTIBypassMode.ToString()));
+                                                     destinationsDS.RoutenStamm[0].TTIBypassCalculation,
+                                                     "mode", destinationsDS.RoutenStamm[0].TTIBypassMode));
 
                 //RoadUsageTypes
                 XmlNode roadUsageTypesNode = xmlDocument.CreateNode(XmlNodeType.Element, "RoadUsageTypes",
                                                                     string.Empty);
                 optionsNode.AppendChild(roadUsageTypesNode);
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "MotorWays", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadMotorWays.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadMotorWays, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "TollRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadTollRoads.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadTollRoads, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "SpecialChargeRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadSpecialChargeRoads.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadSpecialChargeRoads, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "Ferries", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadFerries.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadFerries, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "Tunnels", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadTunnels.ToString(),
+                                                            destinationsDS.RoutenStamm[0].RoadTunnels,
                                                             null, null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "CarTrains", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadCarTrains.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadCarTrains, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "SeasonalRestrictedRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadSeasonalRestrictedRoads.
-                                                                ToString(), null, null));
+                                                            destinationsDS.RoutenStamm[0].RoadSeasonalRestrictedRoads, null, null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "TimeRestrictedRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadTimeRestrictedRoads.
-                                                                ToString(), null, null));
+                                                            destinationsDS.RoutenStamm[0].RoadTimeRestrictedRoads, null, null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "UnpavedRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadUnpavedRoads.ToString(),
+                                                            destinationsDS.RoutenStamm[0].RoadUnpavedRoads,
                                                             null, null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "IPDRoads", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadIPDRoads.ToString(), null,
+                                                            destinationsDS.RoutenStamm[0].RoadIPDRoads, null,
                                                             null));
                 roadUsageTypesNode.AppendChild(create50Node(xmlDocument, "TrafficFlowInfo", "mode",
-                                                            destinationsDS.RoutenStamm[0].RoadTrafficFlowInfo.ToString(),
+                                                            destinationsDS.RoutenStamm[0].RoadTrafficFlowInfo,
                                                             null, null));
 
                 //Travel Speeds
@@ -577,28 +575,25 @@ namespace SYTERIA.GoPalFavoriten.Services
                 XmlNode vehicleNode = create50Node(xmlDocument, "Vehicle", "speed",
                                                    destinationsDS.RoutenStamm[0].VehicleSpeedNonMotorway.ToString().
                                                        Replace(decimalSeperator, "."), "unit",
-                                                   destinationsDS.RoutenStamm[0].VehicleSpeedNonMotorwayUnit.ToString
-                                                       ());
+                                                   destinationsDS.RoutenStamm[0].VehicleSpeedNonMotorwayUnit);
                 travelSpeedsNode.AppendChild(vehicleNode);
                 vehicleNode.AppendChild(create50Node(xmlDocument, "MotorWay", "speed",
                                                      destinationsDS.RoutenStamm[0].VehicleSpeedMotorway.ToString().
                                                          Replace(decimalSeperator, "."), "unit",
-                                                     destinationsDS.RoutenStamm[0].VehicleSpeedMotorwayUnit.ToString
-                                                         ()));
+                                                     destinationsDS.RoutenStamm[0].VehicleSpeedMotorwayUnit));
                 vehicleNode.AppendChild(create50Node(xmlDocument, "PedestrianArea", "speed",
                                                      destinationsDS.RoutenStamm[0].VehicleSpeedInPedestrianArea.
                                                          ToString().Replace(decimalSeperator, "."), "unit",
                                                      destinationsDS.RoutenStamm[0].
-                                                         VehicleSpeedInPedestrianAreaUnit.ToString()));
+                                                         VehicleSpeedInPedestrianAreaUnit));
                 travelSpeedsNode.AppendChild(create50Node(xmlDocument, "Bicycle", "speed",
                                                           destinationsDS.RoutenStamm[0].CyclistSpeed.ToString().Replace
                                                               (decimalSeperator, "."), "unit",
-                                                          destinationsDS.RoutenStamm[0].CyclistSpeedUnit.ToString()));
+                                                          destinationsDS.RoutenStamm[0].CyclistSpeedUnit));
                 travelSpeedsNode.AppendChild(create50Node(xmlDocument, "Pedestrian", "speed",
                                                           destinationsDS.RoutenStamm[0].PedestrianSpeed.ToString().
                                                               Replace(decimalSeperator, "."), "unit",
-                                                          destinationsDS.RoutenStamm[0].PedestrianSpeedUnit.ToString
-                                                              ()));
+                                                          destinationsDS.RoutenStamm[0].PedestrianSpeedUnit));
             }
             else
             {
@@ -650,7 +645,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 //Hänge den options-Knoten im Routenknoten ein
                 routeNode.AppendChild(optionsNode);
             }
-            bool zaehler0 = true;
+            bool ersterPunkt = true;
             DataRow[] results = destinationsDS.Routen.Select(null, "id");
             for (int x = 0; x < results.Length; x++)
             {
@@ -758,9 +753,9 @@ namespace SYTERIA.GoPalFavoriten.Services
                     destLongitudeAttribute.Value = manager.LongitudeMercatorUmrechnen(destinationRow.longitude).
                         ToString();
                     destNode.Attributes.Append(destLongitudeAttribute);
-                    if (zaehler0)
+                    if (ersterPunkt)
                     {
-                        zaehler0 = false;
+                        ersterPunkt = false;
                         XmlAttribute destStartPosAttribute = xmlDocument.CreateAttribute("StartPos");
                         destStartPosAttribute.Value = "1";
                         destNode.Attributes.Append(destStartPosAttribute);
@@ -956,10 +951,10 @@ namespace SYTERIA.GoPalFavoriten.Services
         /// Schreibt alle Dirllinge und alle Routen in eine gpx-Datei (Garmin Export)
         /// </summary>
         /// <param name="destinationsDS">Datenset aus dem die Daten entnommen werden</param>
-        /// <param name="outfutFileName">Name der zu erstellenden gpx-Datei</param>
+        /// <param name="outputFileName">Name der zu erstellenden gpx-Datei</param>
         /// <param name="routenDirectory">Ordner in dem die Routen liegen</param>
         /// <returns>true wenn kein Fehler beim Erstellen der gpx-Datei aufgetreten ist, sonst false</returns>
-        public bool SaveAllFavoritesAndRoutesForGarminGPX(Destinations destinationsDS, string outfutFileName,
+        public bool SaveAllFavoritesAndRoutesForGarminGPX(Destinations destinationsDS, string outputFileName,
                                                           string routenDirectory)
         {
             bool noError = true;
@@ -999,8 +994,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             //zuerst alle Punkte der Route in die Datei
             foreach (FileInfo file in routenDirFiles)
             {
-                FileInfo info = file;
-                LeseRoute(routenDirectory + info.Name, destinationsDS);
+                LeseRoute(routenDirectory + file.Name, destinationsDS);
                 foreach (Destinations.RoutenRow routenRow in destinationsDS.Routen.Rows)
                 {
                     if (!favNames.Contains(routenRow.name))
@@ -1012,8 +1006,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             }
             foreach (FileInfo file in routenDirFiles)
             {
-                FileInfo info = file;
-                LeseRoute(routenDirectory + info.Name, destinationsDS);
+                LeseRoute(routenDirectory + file.Name, destinationsDS);
                 //eine Datei, die keine Route ist, wird übergangen
                 if (destinationsDS.RoutenStamm.Count == 0) continue;
                 //einen Routenknoten erstellen
@@ -1031,7 +1024,7 @@ namespace SYTERIA.GoPalFavoriten.Services
                 rootNode.AppendChild(rteNode);
             }
             gpxDocument.AppendChild(rootNode);
-            gpxDocument.Save(outfutFileName);
+            gpxDocument.Save(outputFileName);
             return noError;
         }
 
