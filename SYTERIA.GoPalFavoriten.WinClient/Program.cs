@@ -43,11 +43,11 @@ namespace SYTERIA.GoPalFavoriten.WinClient
           if (dlg.ShowDialog() == DialogResult.Cancel)
             Application.Exit();
         }
-        catch (ApplicationException as_exception)
+        catch (ApplicationException ex)
         {
           try
           {
-            MessageBox.Show("FatalError" + as_exception.Message, "GoPal",
+            MessageBox.Show("FatalError" + ex.Message, "GoPal",
                             MessageBoxButtons.OK, MessageBoxIcon.Hand,
                             MessageBoxDefaultButton.Button1);
           }

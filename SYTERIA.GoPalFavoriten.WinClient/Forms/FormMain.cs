@@ -433,7 +433,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         private void CtrlKoordinatenMitKarte(object sender, bool vonKarte)
         {
             if (!this.mapService.MapFertig) return;
-            UserControls.CtrlKoordinaten ctrl = this.tabMain.SelectedIndex == 3 ? this.ctrlKoordinatenPoi : this.ctrlKoordinatenFavorit;
+            UserControls.CtrlKoordinaten ctrl = this.ActiveTab == GoPalEnumActiveTab.MeinePOIs ? this.ctrlKoordinatenPoi : this.ctrlKoordinatenFavorit;
             if (vonKarte)
             {
                 ctrl.TxtBreiteDezimal.Text = this.mapService.LatitudeFromMap.ToString();
@@ -459,43 +459,43 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
 
         protected override void OnNew(object sender, EventArgs e)
         {
-            switch (this.tabMain.SelectedIndex)
+            switch (this.ActiveTab)
             {
-                case 0: this.neuerFavorit(); break;
-                case 1: this.neueRoute(); break;
-                case 3: this.neuerPoi(); break;
+                case GoPalEnumActiveTab.Favoriten: this.neuerFavorit(); break;
+                case GoPalEnumActiveTab.Routen: this.neueRoute(); break;
+                case GoPalEnumActiveTab.MeinePOIs: this.neuerPoi(); break;
             }
         }
 
         protected override void OnSave(object sender, EventArgs e)
         {
-            switch (this.tabMain.SelectedIndex)
+            switch (this.ActiveTab)
             {
-                case 0: this.speichereFavoriten(); break;
-                case 1: this.speichereRoute(); break;
-                case 3: this.speicherePois(); break;
+                case GoPalEnumActiveTab.Favoriten: this.speichereFavoriten(); break;
+                case GoPalEnumActiveTab.Routen: this.speichereRoute(); break;
+                case GoPalEnumActiveTab.MeinePOIs: this.speicherePois(); break;
             }
         }
 
         protected override void OnDelete(object sender, EventArgs e)
         {
-            switch (this.tabMain.SelectedIndex)
+            switch (this.ActiveTab)
             {
-                case 0: this.loescheFavorit(); break;
-                case 1: this.loescheDatei(this.trvRouten); this.ladeRouten(); break;
-                case 2: this.loescheDatei(this.trvTracks); this.ladeTracks(); break;
-                case 3: this.loeschePoi(); break;
+                case GoPalEnumActiveTab.Favoriten: this.loescheFavorit(); break;
+                case GoPalEnumActiveTab.Routen: this.loescheDatei(this.trvRouten); this.ladeRouten(); break;
+                case GoPalEnumActiveTab.Tracks: this.loescheDatei(this.trvTracks); this.ladeTracks(); break;
+                case GoPalEnumActiveTab.MeinePOIs: this.loeschePoi(); break;
             }
         }
 
         protected override void OnRefresh(object sender, EventArgs e)
         {
-            switch (this.tabMain.SelectedIndex)
+            switch (this.ActiveTab)
             {
-                case 0: this.ladeFavoriten(); break;
-                case 1: this.ladeRouten(); break;
-                case 2: this.ladeTracks(); break;
-                case 3: this.ladePois(); break;
+                case GoPalEnumActiveTab.Favoriten: this.ladeFavoriten(); break;
+                case GoPalEnumActiveTab.Routen: this.ladeRouten(); break;
+                case GoPalEnumActiveTab.Tracks: this.ladeTracks(); break;
+                case GoPalEnumActiveTab.MeinePOIs: this.ladePois(); break;
             }
         }
 
@@ -520,11 +520,11 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             this.destinationsBS.EndEdit();
             this.meinePoisBS.EndEdit();
             DataTable[] tabellen;
-            switch (this.tabMain.SelectedIndex)
+            switch (this.ActiveTab)
             {
-                case 0: tabellen = new DataTable[] { this.destinationsDS.destinations }; break;
-                case 1: this.beendeRoutenBearbeitung(); tabellen = new DataTable[] { this.destinationsDS.RoutenStamm, this.destinationsDS.Routen }; break;
-                case 3: tabellen = new DataTable[] { this.syteriaNetGoPalDS.MeinePOIs }; break;
+                case GoPalEnumActiveTab.Favoriten: tabellen = new DataTable[] { this.destinationsDS.destinations }; break;
+                case GoPalEnumActiveTab.Routen: this.beendeRoutenBearbeitung(); tabellen = new DataTable[] { this.destinationsDS.RoutenStamm, this.destinationsDS.Routen }; break;
+                case GoPalEnumActiveTab.MeinePOIs: tabellen = new DataTable[] { this.syteriaNetGoPalDS.MeinePOIs }; break;
                 default: tabellen = new DataTable[0]; break;
             }
             if (!aenderungen(tabellen)) return BaseEnumTry2SaveResult.NoDataToSave;
