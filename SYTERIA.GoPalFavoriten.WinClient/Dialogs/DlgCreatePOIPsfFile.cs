@@ -323,12 +323,12 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
                         // fields for File
 
                         StringBuilder rec1 = new StringBuilder(Environment.NewLine);
-                        string countryName = manager.GetAbbreviationFromTextTable(GoPalEnumTextTypes.Land,row.countryCode);
-                        if (countryName.Contains(";"))
+                        string countryAbbreviation = manager.GetAbbreviationFromTextTable(GoPalEnumTextTypes.Land,row.countryCode);
+                        if (countryAbbreviation.Contains(";"))
                         {
-                            countryName = "DEU";
+                            countryAbbreviation = "DEU";
                         }
-                        rec1.Append(countryName + ";");
+                        rec1.Append(countryAbbreviation + ";");
                         rec1.Append(row.poiType.ToString() + ";");
                         rec1.Append(makeFieldValue(row.poiName) + ";");
                         rec1.Append(makeFieldValue(row["zip"]) + ";");

@@ -75,11 +75,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         private bool isDataOk()
         {
-            StringBuilder errorMessage = new StringBuilder();
-
-            bool retVal = true;
-
-            return retVal;
+            return true;
         }
 
         private void exportDataExcel(string fileName)

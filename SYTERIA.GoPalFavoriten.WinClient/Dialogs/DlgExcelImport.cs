@@ -48,8 +48,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
         private GoPalEnumActiveTab activeTab;
         private SQLiteConnection sqLiteConnection = null;
 
-        double l1 = 0;
-        double l2 = 0;
+        double latitudeFromMap = 0;
+        double longitudeFromMap = 0;
 
         protected override void Dispose( bool disposing )
         {
@@ -268,8 +268,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             this.syteriaNetGoPalDS.Merge(syteriaNetGoPalDS);
             this.destinationsDS.Merge(destinationsDS);
             this.sqLiteConnection = sqLiteConnection;
-            string baseDirectory = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @"VirtualEarth.html";
-            this.browserKarteImport.Url = new System.Uri(baseDirectory);
+            this.browserKarteImport.Url = new System.Uri(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @"VirtualEarth.html");
             this.browserKarteImport.ObjectForScripting = this;
 
             changeFileFilter();
@@ -279,16 +278,13 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         private bool isDataOk()
         {
-            StringBuilder builder = new StringBuilder();
-            bool rc = true;
-
-            return rc;
+            return true;
         }
 
         private void loadExcelData(string fileName)
         {
-            bool Ende = true;
-            Int32 z = 1;
+            bool weiter = true;
+            Int32 zeile = 1;
 
             if (activeTab == GoPalEnumActiveTab.Destinations)
                 this.destinationsImportsDS.destinations.Clear();
@@ -321,26 +317,26 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
             wsh = (Excel.Worksheet)wb.ActiveSheet;
 
-            Excel.Range rMax = wsh.get_Range("a" + z.ToString(), "z" + z.ToString());
-            Array sArrayHeaderNames = (Array)rMax.Cells.Value2;
+            Excel.Range rKopfzeile = wsh.get_Range("a" + zeile.ToString(), "z" + zeile.ToString());
+            Array sArrayHeaderNames = (Array)rKopfzeile.Cells.Value2;
 
-            while (Ende)
+            while (weiter)
             {
-                z++;
-                Excel.Range rANFANG_ENDE = wsh.get_Range("a" + z.ToString(), "z" + z.ToString());
-                Array sArray = (Array)rANFANG_ENDE.Cells.Value2;
-                Ende = false;
+                zeile++;
+                Excel.Range rZeile = wsh.get_Range("a" + zeile.ToString(), "z" + zeile.ToString());
+                Array sArrayValues = (Array)rZeile.Cells.Value2;
+                weiter = false;
 
-                for (int i = 1; i <= sArray.Length; i++)
+                for (int i = 1; i <= sArrayValues.Length; i++)
                 {
-                    if (sArray.GetValue(1, i) != null)
+                    if (sArrayValues.GetValue(1, i) != null)
                     {
-                        Ende = true;
+                        weiter = true;
                         break;
                     }
                 }
 
-                if (Ende)
+                if (weiter)
                 {
                     DataRow dataRow = null;
                     if (activeTab == GoPalEnumActiveTab.Destinations)
@@ -352,14 +348,14 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
                         dataRow = manager.NewMeinePoisRow(syteriaNetGoPalImportDS);
                     }
 
-                    for (int i = 1; i <= sArray.Length; i++)
+                    for (int i = 1; i <= sArrayValues.Length; i++)
                     {
-                        if (sArray.GetValue(1, i) != null)
+                        if (sArrayValues.GetValue(1, i) != null)
                         {
                             try
                             {
                                 if (grdImportData.Columns[sArrayHeaderNames.GetValue(1, i).ToString()].Visible)
-                                    dataRow[sArrayHeaderNames.GetValue(1, i).ToString()] = sArray.GetValue(1, i).ToString();
+                                    dataRow[sArrayHeaderNames.GetValue(1, i).ToString()] = sArrayValues.GetValue(1, i).ToString();
                             }
                             catch (ArgumentException)
                             {
@@ -449,7 +445,6 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         private string checkImportData()
         {
-            string rc = string.Empty;
             if (activeTab == GoPalEnumActiveTab.Destinations)
             {
                 foreach (Destinations.destinationsRow row in this.destinationsImportsDS.destinations)
@@ -459,7 +454,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             else if (activeTab == GoPalEnumActiveTab.FavouritePlaces)
             {
             }
-            return rc;
+            return string.Empty;
         }
 
         public void scriptLoadCompleted()
@@ -469,7 +464,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
         private void searchAdress(DataRow row)
         {
             string address = string.Empty;
-            string address_pvw = string.Empty;
+            string zipCity = string.Empty;
 
             address = row["street"].ToString();
             if (row["hnr"].ToString().Length > 0)
@@ -479,29 +474,29 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             }
             if (row["zip"].ToString().Length > 0)
             {
-                address_pvw = row["zip"].ToString();
+                zipCity = row["zip"].ToString();
             }
             if (row["city"].ToString().Length > 0)
             {
-                if (address_pvw.Length > 0)
-                    address_pvw += " ";
-                address_pvw += row["city"].ToString();
+                if (zipCity.Length > 0)
+                    zipCity += " ";
+                zipCity += row["city"].ToString();
             }
 
-            if (address_pvw.Length > 0)
+            if (zipCity.Length > 0)
             {
                 if (address.Length > 0)
                     address += ", ";
-                address += address_pvw;
+                address += zipCity;
             }
 
-            l1 = 0;
-            l2 = 0;
+            latitudeFromMap = 0;
+            longitudeFromMap = 0;
 
             this.executeScript("SearchAddress", address);
 
-            row["latitude"] = l1;
-            row["longitude"] = l2;
+            row["latitude"] = latitudeFromMap;
+            row["longitude"] = longitudeFromMap;
         }
 
         private void executeScript(string scriptName, params object[] parameters)
@@ -511,8 +506,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
 
         public void AddressReturn(float latitude, float longitude)
         {
-            l1 = latitude;
-            l2 = longitude;
+            latitudeFromMap = latitude;
+            longitudeFromMap = longitude;
         }
 
         private void changeFileFilter()
