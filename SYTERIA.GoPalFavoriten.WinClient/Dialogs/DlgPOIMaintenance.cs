@@ -35,14 +35,14 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             this.poiTypenTA.Fill(this.syteriaNETGoPalDS.POITypen);
             this.poiTypenBezeichnungenTA.Fill(this.syteriaNETGoPalDS.POITypenBezeichnungen);
 
-            SyteriaNETGoPal.POITypenBezeichnungenDataTable POITypeIds = this.poiTypenBezeichnungenTA.GetAllOneCulture(CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToString());
-            POITypeIds.Rows.Add(new object[] { goPalKonstanten.TopPoiHierarchyLevel,
+            SyteriaNETGoPal.POITypenBezeichnungenDataTable poiTypenBezeichnungenDT = this.poiTypenBezeichnungenTA.GetAllOneCulture(CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
+            poiTypenBezeichnungenDT.Rows.Add(new object[] { goPalKonstanten.TopPoiHierarchyLevel,
                                                goPalKonstanten.TopPoiHierarchyLevel,
-                                               CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToString(),
+                                               CultureInfo.CurrentCulture.TwoLetterISOLanguageName,
                                                "[Top]"
                                              });
 
-            this.poiTypeIdParentDataGridViewTextBoxColumn.DataSource = POITypeIds;
+            this.poiTypeIdParentDataGridViewTextBoxColumn.DataSource = poiTypenBezeichnungenDT;
             this.poiTypeIdParentDataGridViewTextBoxColumn.DisplayMember = "Bezeichnung";
             this.poiTypeIdParentDataGridViewTextBoxColumn.ValueMember = "poitypeid";
 
@@ -70,40 +70,40 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
         }
         private void updatePOITypenBezeichnungenDS()
         {
-            foreach (DataRow Crow in this.syteriaNETGoPalDS.POITypen.Rows)
+            foreach (DataRow poiTypenRow in this.syteriaNETGoPalDS.POITypen.Rows)
             {
-                if (Crow.RowState == DataRowState.Deleted)
+                if (poiTypenRow.RowState == DataRowState.Deleted)
                 {
-                    DataRow[] tmp = this.syteriaNETGoPalDS.POITypenBezeichnungen.Select("poitypeid = " + Crow["poitypeid", DataRowVersion.Original].ToString());
+                    DataRow[] tmp = this.syteriaNETGoPalDS.POITypenBezeichnungen.Select("poitypeid = " + poiTypenRow["poitypeid", DataRowVersion.Original].ToString());
                     foreach (DataRow iRow in tmp)
                     {
                         iRow.Delete();
                     }
                 }
-                if (Crow.RowState == DataRowState.Modified ||
-                    Crow.RowState == DataRowState.Added)
+                if (poiTypenRow.RowState == DataRowState.Modified ||
+                    poiTypenRow.RowState == DataRowState.Added)
                 {
                     foreach (DictionaryEntry entry in this.goPalKonstanten.Sprachen)
                     {
-                        DataRow[] tmp = this.syteriaNETGoPalDS.POITypenBezeichnungen.Select("culture = '" + entry.Key.ToString().Substring(0, 2) + "' and poitypeid = " + Crow["poitypeid"].ToString());
+                        DataRow[] tmp = this.syteriaNETGoPalDS.POITypenBezeichnungen.Select("culture = '" + entry.Key.ToString().Substring(0, 2) + "' and poitypeid = " + poiTypenRow["poitypeid"].ToString());
                         if (tmp.Length == 0)
                         {
                             SyteriaNETGoPal.POITypenBezeichnungenRow row = this.syteriaNETGoPalDS.POITypenBezeichnungen.NewRow() as SyteriaNETGoPal.POITypenBezeichnungenRow;
-                            if (Convert.ToInt64(Crow["poitypeid"]) < 0)
+                            if (Convert.ToInt64(poiTypenRow["poitypeid"]) < 0)
                             {
-                                row.poiTypeId = Convert.ToInt64(Crow["poitypeNr"]);
+                                row.poiTypeId = Convert.ToInt64(poiTypenRow["poitypeNr"]);
                                 row.kzneu = "T";
                             } else
-                                row.poiTypeId = Convert.ToInt64(Crow["poitypeid"]);
+                                row.poiTypeId = Convert.ToInt64(poiTypenRow["poitypeid"]);
 
                             row.culture = entry.Key.ToString().Substring(0, 2);
-                            row.bezeichnung = Crow[entry.Value.ToString()].ToString();
+                            row.bezeichnung = poiTypenRow[entry.Value.ToString()].ToString();
 
                             this.syteriaNETGoPalDS.POITypenBezeichnungen.Rows.Add(row);
                         }
                         else
                         {
-                            tmp[0]["Bezeichnung"] = Crow[entry.Value.ToString()].ToString();
+                            tmp[0]["Bezeichnung"] = poiTypenRow[entry.Value.ToString()].ToString();
                         }
                     }
                 }

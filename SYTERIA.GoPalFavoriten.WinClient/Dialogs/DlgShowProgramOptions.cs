@@ -185,7 +185,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
         {
             try
             {
-                Int32 test = Convert.ToInt32(this.txtMaxTrackPoints.Text);
+                Convert.ToInt32(this.txtMaxTrackPoints.Text);
             }
             catch (FormatException)
             {

@@ -61,13 +61,13 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
                 adress += ort;
             }
 
-            long countryCodeSelectedItem = Convert.ToInt64(this.cbxCountryCode.SelectedValue);
-            if (countryCodeSelectedItem > -1) {
+            long countryCodeSelectedValue = Convert.ToInt64(this.cbxCountryCode.SelectedValue);
+            if (countryCodeSelectedValue > -1) {
                 if (adress.Length > 0) {
                     adress += ", ";
                 }
 
-                adress += this.manager.GetTextFromTextTable(GoPalEnumTextTypes.Ortszusatz, countryCodeSelectedItem, "en");
+                adress += this.manager.GetTextFromTextTable(GoPalEnumTextTypes.Ortszusatz, countryCodeSelectedValue, "en");
             }
 
             return adress;

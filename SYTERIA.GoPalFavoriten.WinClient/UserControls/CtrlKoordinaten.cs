@@ -48,7 +48,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 		/// Laenge aus der Dezimalzahl rechnen
 		/// alle Felder werden angepasst
 		/// </summary>
-		private void langeBerechnen(Object feld) {
+		private void laengeBerechnen(Object feld) {
 			if (txtLaengeDezimal.Text.Length < 1) return;
 			rechneLaenge = false;
 			double laenge = Convert.ToDouble(txtLaengeDezimal.Text);
@@ -70,18 +70,18 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 			else {
 				cbxNordSued.SelectedItem = "Nord";
 			}
-			double grade1 = double.MinValue;
-			double grade2 = double.MinValue;
-			double minuten1 = double.MinValue;
-			double minuten2 = double.MinValue;
-			double sekunden = double.MinValue;
-			manager.GradAusAbsolut(breite, out grade1, out grade2, out minuten1, out minuten2, out sekunden);
-			if (noedit.Name != "txtBreiteGradE1") txtBreiteGradE1.Text = grade1.ToString();
-			if (noedit.Name != "txtBreiteMinuteE1") txtBreiteMinuteE1.Text = minuten1.ToString();
-			if (noedit.Name != "txtBreiteSekundenE1") txtBreiteSekundenE1.Text = sekunden.ToString();
-			if (noedit.Name != "txtBreiteGradE2") txtBreiteGradE2.Text = grade1.ToString();
-			if (noedit.Name != "txtBreiteMinuteE2") txtBreiteMinuteE2.Text = minuten2.ToString();
-			if (noedit.Name != "txtBreiteGradE3") txtBreiteGradE3.Text = grade2.ToString();
+			double grad = double.MinValue;
+			double gradNK = double.MinValue;
+			double minute = double.MinValue;
+			double minuteNK = double.MinValue;
+			double sekundeNK = double.MinValue;
+			manager.GradAusAbsolut(breite, out grad, out gradNK, out minute, out minuteNK, out sekundeNK);
+			if (noedit.Name != "txtBreiteGradE1") txtBreiteGradE1.Text = grad.ToString();
+			if (noedit.Name != "txtBreiteMinuteE1") txtBreiteMinuteE1.Text = minute.ToString();
+			if (noedit.Name != "txtBreiteSekundenE1") txtBreiteSekundenE1.Text = sekundeNK.ToString();
+			if (noedit.Name != "txtBreiteGradE2") txtBreiteGradE2.Text = grad.ToString();
+			if (noedit.Name != "txtBreiteMinuteE2") txtBreiteMinuteE2.Text = minuteNK.ToString();
+			if (noedit.Name != "txtBreiteGradE3") txtBreiteGradE3.Text = gradNK.ToString();
 		}
 		/// <summary>
 		/// Laenge aus der Dezimalzahl rechnen
@@ -96,18 +96,18 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 			else {
 				cbxOstWest.SelectedItem = "Ost";
 			}
-			double grade1 = double.MinValue;
-			double grade2 = double.MinValue;
-			double minuten1 = double.MinValue;
-			double minuten2 = double.MinValue;
-			double sekunden = double.MinValue;
-			manager.GradAusAbsolut(laenge, out grade1, out grade2, out minuten1, out minuten2, out sekunden);
-			if (noedit.Name != "txtLaengeGradE1") txtLaengeGradE1.Text = grade1.ToString();
-			if (noedit.Name != "txtLaengeMinuteE1") txtLaengeMinuteE1.Text = minuten1.ToString();
-			if (noedit.Name != "txtLaengeSekundenE1") txtLaengeSekundenE1.Text = sekunden.ToString();
-			if (noedit.Name != "txtLaengeGradE2") txtLaengeGradE2.Text = grade1.ToString();
-			if (noedit.Name != "txtLaengeMinuteE2") txtLaengeMinuteE2.Text = minuten2.ToString();
-			if (noedit.Name != "txtLaengeGradE3") txtLaengeGradE3.Text = grade2.ToString();
+			double grad = double.MinValue;
+			double gradNK = double.MinValue;
+			double minute = double.MinValue;
+			double minuteNK = double.MinValue;
+			double sekundeNK = double.MinValue;
+			manager.GradAusAbsolut(laenge, out grad, out gradNK, out minute, out minuteNK, out sekundeNK);
+			if (noedit.Name != "txtLaengeGradE1") txtLaengeGradE1.Text = grad.ToString();
+			if (noedit.Name != "txtLaengeMinuteE1") txtLaengeMinuteE1.Text = minute.ToString();
+			if (noedit.Name != "txtLaengeSekundenE1") txtLaengeSekundenE1.Text = sekundeNK.ToString();
+			if (noedit.Name != "txtLaengeGradE2") txtLaengeGradE2.Text = grad.ToString();
+			if (noedit.Name != "txtLaengeMinuteE2") txtLaengeMinuteE2.Text = minuteNK.ToString();
+			if (noedit.Name != "txtLaengeGradE3") txtLaengeGradE3.Text = gradNK.ToString();
 
 		}
 		/// <summary>
@@ -116,9 +116,9 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 		private bool gradOK(Object feld, bool minus, bool nachkomma) {
 			bool ok = true;
 			try {
-				double i = Convert.ToDouble(((Control)feld).Text);
-				if (i > 180 || i < -180) ok = false;
-				if (i < 0 && !minus) ok = false;
+				double wert = Convert.ToDouble(((Control)feld).Text);
+				if (wert > 180 || wert < -180) ok = false;
+				if (wert < 0 && !minus) ok = false;
 				if (!nachkomma) Convert.ToInt32(((Control)feld).Text);
 			}
 			catch (FormatException) {
@@ -132,8 +132,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 		private bool minuteSekundeOK(Object feld, bool nachkomma) {
 			bool ok = true;
 			try {
-				double i = Convert.ToDouble(((Control)feld).Text);
-				if (i > 60 || i < 0) ok = false;
+				double wert = Convert.ToDouble(((Control)feld).Text);
+				if (wert > 60 || wert < 0) ok = false;
 				if (!nachkomma) Convert.ToInt32(((Control)feld).Text);
 			}
 			catch (FormatException) {
@@ -211,40 +211,40 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 		private void txtLaengeDezimal_TextChanged(object sender, EventArgs e) {
 			bool ok = gradOK(sender, true, true);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void cbxOstWest_SelectedIndexChanged(object sender, EventArgs e) {
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeGradE1_TextChanged(object sender, EventArgs e) {
 			bool ok = gradOK(sender, false, false);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeMinuteE1_TextChanged(object sender, EventArgs e) {
 			bool ok = minuteSekundeOK(sender, false);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeSekundenE1_TextChanged(object sender, EventArgs e) {
 			bool ok = minuteSekundeOK(sender, true);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeGradE2_TextChanged(object sender, EventArgs e) {
 			bool ok = gradOK(sender, false, false);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeMinuteE2_TextChanged(object sender, EventArgs e) {
 			bool ok = minuteSekundeOK(sender, true);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		private void txtLaengeGradE3_TextChanged(object sender, EventArgs e) {
 			bool ok = gradOK(sender, false, true);
 			if (!ok) return;
-			if (rechneLaenge) langeBerechnen(sender);
+			if (rechneLaenge) laengeBerechnen(sender);
 		}
 		// Validating
 		// Breite
