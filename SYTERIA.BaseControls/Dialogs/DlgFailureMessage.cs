@@ -232,8 +232,7 @@ namespace SYTERIA.BaseControls.Dialogs
 
 		private static Assembly loadAssemblyFromFile(string file)
 		{
-			Assembly assembly = Assembly.LoadFrom(file);
-			return assembly;
+			return Assembly.LoadFrom(file);
 		}
 
 		private void btnEmail_Click(object sender, EventArgs e)

@@ -58,9 +58,9 @@ namespace SYTERIA.BaseControls.Forms
 
 		private void parameterToControls()
 		{
-			foreach (DictionaryEntry pe in programParameter)
+			foreach (DictionaryEntry entry in programParameter)
 			{
-				searchControlForDisplay(this.PnlOptions, pe);
+				searchControlForDisplay(this.PnlOptions, entry);
 			}
 		}
 

@@ -1153,9 +1153,9 @@ namespace SYTERIA.BaseControls.Forms
 
         public BaseFormMain()
         {
-            string asm = Assembly.GetCallingAssembly().FullName;
-            string[] as1 = asm.Split(',');
-            this.callingClient = as1[0];
+            string assemblyName = Assembly.GetCallingAssembly().FullName;
+            string[] assemblyInfos = assemblyName.Split(',');
+            this.callingClient = assemblyInfos[0];
 
             // anlesen der letztbenutzten Programmparameter
             baseXmlManager = new BaseXmlManager();
@@ -1235,10 +1235,10 @@ namespace SYTERIA.BaseControls.Forms
             setSeparators(this.mnuBaseFormMain);
 
             // Toolbar
-            BaseToolStripButton toolbar = SearchToolbarButton(action, this.tlbBaseFormMain);
-            if (toolbar != null)
+            BaseToolStripButton button = SearchToolbarButton(action, this.tlbBaseFormMain);
+            if (button != null)
             {
-                toolbar.Enabled = activ;
+                button.Enabled = activ;
             }
         }
 
@@ -1257,8 +1257,7 @@ namespace SYTERIA.BaseControls.Forms
             {
                 foreach (object one in ((ToolStripMenuItem)parentObject).DropDownItems)
                 {
-                    object what = one;
-                    BaseToolStripMenuItem result = SearchMenueItem (action, what);
+                    BaseToolStripMenuItem result = SearchMenueItem (action, one);
                     if (result != null) return result;
                 }
             }
@@ -1266,8 +1265,7 @@ namespace SYTERIA.BaseControls.Forms
             {
                 foreach (object one in ((MenuStrip)parentObject).Items)
                 {
-                    object what = one;
-                    BaseToolStripMenuItem result = SearchMenueItem (action, what);
+                    BaseToolStripMenuItem result = SearchMenueItem (action, one);
                     if (result != null) return result;
                 }
             }
@@ -1275,8 +1273,7 @@ namespace SYTERIA.BaseControls.Forms
             {
                 foreach (object one in ((ContextMenuStrip)parentObject).Items)
                 {
-                    object what = one;
-                    BaseToolStripMenuItem result = SearchMenueItem (action, what);
+                    BaseToolStripMenuItem result = SearchMenueItem (action, one);
                     if (result != null) return result;
                 }
             }
@@ -1359,10 +1356,10 @@ namespace SYTERIA.BaseControls.Forms
         protected void UseAction(BaseEnumUserAction action, bool active)
         {
             // Toolbar
-            BaseToolStripButton toolbar = SearchToolbarButton(action, tlbBaseFormMain);
-            if (toolbar != null)
+            BaseToolStripButton button = SearchToolbarButton(action, tlbBaseFormMain);
+            if (button != null)
             {
-                toolbar.Visible = active;
+                button.Visible = active;
             }
             setSeparators(this.tlbBaseFormMain);
 
@@ -1420,8 +1417,7 @@ namespace SYTERIA.BaseControls.Forms
         /// <returns>gefundener String</returns>
         public virtual string MessageFromManager(string name)
         {
-            string message = null;
-            message = clientResManager.GetString(name);
+            string message = clientResManager.GetString(name);
             if (message == null) message = resManager.GetString(name);
             return message;
         }
@@ -1431,9 +1427,9 @@ namespace SYTERIA.BaseControls.Forms
             get { return this.userInfo; }
         }
 
-        public virtual void InfoRowAdd(string obj)
+        public virtual void InfoRowAdd(string text)
         {
-            this.stsBaseFormMain.Items.Add(obj);
+            this.stsBaseFormMain.Items.Add(text);
         }
 
         #region "Public Fields"
@@ -1596,8 +1592,7 @@ namespace SYTERIA.BaseControls.Forms
             ContainerControl container = control as ContainerControl;
             if (container != null)
             {
-                returnString = selektiereText(container.ActiveControl, toDo);
-                return returnString;
+                return selektiereText(container.ActiveControl, toDo);
             }
 
             // ansonsten verarbeiten
@@ -1625,14 +1620,14 @@ namespace SYTERIA.BaseControls.Forms
                 case "System.Windows.Forms.TextBox":
                     TextBox textBox = (TextBox)control;
                     if (toDo == "C") returnString = textBox.SelectedText;
-                    if (toDo == "X") { if (!textBox.ReadOnly) { returnString = textBox.SelectedText; int position = textBox.SelectionStart; int lenght = textBox.SelectionLength; textBox.Text = textBox.Text.Substring(0, position) + textBox.Text.Substring(position + lenght); } }
-                    if (toDo == "V") { if (!textBox.ReadOnly) { int position = textBox.SelectionStart; int lenght = textBox.SelectionLength; textBox.Text = textBox.Text.Substring(0, position) + Clipboard.GetText().ToString() + textBox.Text.Substring(position + lenght); if (textBox.Text.Length > textBox.MaxLength) textBox.Text = textBox.Text.Substring(0, textBox.MaxLength); } }
+                    if (toDo == "X") { if (!textBox.ReadOnly) { returnString = textBox.SelectedText; int position = textBox.SelectionStart; int length = textBox.SelectionLength; textBox.Text = textBox.Text.Substring(0, position) + textBox.Text.Substring(position + length); } }
+                    if (toDo == "V") { if (!textBox.ReadOnly) { int position = textBox.SelectionStart; int length = textBox.SelectionLength; textBox.Text = textBox.Text.Substring(0, position) + Clipboard.GetText() + textBox.Text.Substring(position + length); if (textBox.Text.Length > textBox.MaxLength) textBox.Text = textBox.Text.Substring(0, textBox.MaxLength); } }
                     break;
                 case "System.Windows.Forms.DataGridViewTextBoxEditingControl":
                     DataGridViewTextBoxEditingControl dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl)control;
                     if (toDo == "C") returnString = dataGridViewTextBoxEditingControl.SelectedText;
-                    if (toDo == "X") { if (!dataGridViewTextBoxEditingControl.ReadOnly) { returnString = dataGridViewTextBoxEditingControl.SelectedText; int position = dataGridViewTextBoxEditingControl.SelectionStart; int lenght = dataGridViewTextBoxEditingControl.SelectionLength; dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, position) + dataGridViewTextBoxEditingControl.Text.Substring(position + lenght); } }
-                    if (toDo == "V") { if (!dataGridViewTextBoxEditingControl.ReadOnly) { int position = dataGridViewTextBoxEditingControl.SelectionStart; int lenght = dataGridViewTextBoxEditingControl.SelectionLength; dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, position) + Clipboard.GetText().ToString() + dataGridViewTextBoxEditingControl.Text.Substring(position + lenght); if (dataGridViewTextBoxEditingControl.Text.Length > dataGridViewTextBoxEditingControl.MaxLength) dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, dataGridViewTextBoxEditingControl.MaxLength); } }
+                    if (toDo == "X") { if (!dataGridViewTextBoxEditingControl.ReadOnly) { returnString = dataGridViewTextBoxEditingControl.SelectedText; int position = dataGridViewTextBoxEditingControl.SelectionStart; int length = dataGridViewTextBoxEditingControl.SelectionLength; dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, position) + dataGridViewTextBoxEditingControl.Text.Substring(position + length); } }
+                    if (toDo == "V") { if (!dataGridViewTextBoxEditingControl.ReadOnly) { int position = dataGridViewTextBoxEditingControl.SelectionStart; int length = dataGridViewTextBoxEditingControl.SelectionLength; dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, position) + Clipboard.GetText() + dataGridViewTextBoxEditingControl.Text.Substring(position + length); if (dataGridViewTextBoxEditingControl.Text.Length > dataGridViewTextBoxEditingControl.MaxLength) dataGridViewTextBoxEditingControl.Text = dataGridViewTextBoxEditingControl.Text.Substring(0, dataGridViewTextBoxEditingControl.MaxLength); } }
                     break;
                 case "System.Windows.Forms.DataGridViewComboBoxEditingControl":
                     if (toDo == "C") returnString = ((DataGridViewComboBoxEditingControl)control).Text; // das kann man nicht invertieren
