@@ -13,7 +13,7 @@ using Xunit;
 namespace SYTERIA.GoPalFavoriten.Tests
 {
     /// <summary>
-    /// Basiskomponenten (001): Programmparameter, Optionsdialog, Menue/Toolbar-Aktionen, Fehlerdialog
+    /// Basiskomponenten: Programmparameter, Optionsdialog, Menue/Toolbar-Aktionen, Fehlerdialog
     /// </summary>
     public class BaseControlsTests
     {

@@ -19,7 +19,7 @@ using Timer = System.Windows.Forms.Timer;
 namespace SYTERIA.GoPalFavoriten.Tests
 {
     /// <summary>
-    /// Extras des Hauptfensters (Menue Extras, POI, Excel): jeder Job ueber seinen Menuepunkt, FormMain und den echten
+    /// Extras des Hauptfensters (Menue Extras, POI, Excel): jede Aktion ueber ihren Menuepunkt, FormMain und den echten
     /// Dialog; die Dialoge bedient ein Timer wie ein Benutzer (Felder fuellen, OK-Schaltflaeche, Datei-Dialog)
     /// </summary>
     public class ExtrasTests : IDisposable

@@ -16,7 +16,7 @@ using Xunit;
 namespace SYTERIA.GoPalFavoriten.Tests
 {
     /// <summary>
-    /// Services (003): Koordinaten und Baeume des Managers, Routen/Tracks/Garmin im XmlManager und GarminService,
+    /// Services: Koordinaten und Baeume des Managers, Routen/Tracks/Garmin im XmlManager und GarminService,
     /// Kopieren vom und zum PNA (TransportPNA, PNA = Ordner in GOPAL_PNA_ROOT)
     /// </summary>
     public class ServicesTests : IDisposable
