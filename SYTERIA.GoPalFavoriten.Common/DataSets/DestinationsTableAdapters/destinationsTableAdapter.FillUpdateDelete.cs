@@ -9,7 +9,7 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitConnection() {
                 this._connection = new global::System.Data.SQLite.SQLiteConnection();
-                ((global::System.Data.Common.DbConnection)(this._connection)).ConnectionString = global::SYTERIA.GoPalFavoriten.Common.Properties.Settings.Default.DestinationsConnectionString1;
+                this._connection.ConnectionString = global::SYTERIA.GoPalFavoriten.Common.Properties.Settings.Default.DestinationsConnectionString1;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17,14 +17,14 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
                 this._commandCollection = new global::System.Data.SQLite.SQLiteCommand[1];
                 this._commandCollection[0] = new global::System.Data.SQLite.SQLiteCommand();
                 this._commandCollection[0].Connection = this.Connection;
-                ((global::System.Data.Common.DbCommand)(this._commandCollection[0])).CommandText = "SELECT [id], [type], [name], [countryCode], [country], [zip], [city], [street" +
+                this._commandCollection[0].CommandText = "SELECT [id], [type], [name], [countryCode], [country], [zip], [city], [street" +
                     "], [hnr], [geocoderType], [latitude], [longitude], [poiAdditionalInfo], [poiTel" +
                     "ephoneNumber], [state], [sideStreet], [poiSearchType], [order1], [suburb], [reg" +
                     "ionCodeData], [hotelPoiType], [hotelRating], [hotelPriceCategory], [hotelAmenit" +
                     "ies], [hotelAlternateTelephoneNumber], [cityTransliteration], [streetTransliter" +
                     "ation], [resultSource], [houseNumberType], [poi24hFlag], [poiTypeId], [poiExten" +
                     "sionType], [houseNumberAvailable] FROM [destinations]";
-                ((global::System.Data.Common.DbCommand)(this._commandCollection[0])).CommandType = global::System.Data.CommandType.Text;
+                this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -108,259 +108,259 @@ namespace SYTERIA.GoPalFavoriten.Common.DataSets {
                         global::System.Nullable<long> Original_poiTypeId, 
                         global::System.Nullable<long> Original_poiExtensionType, 
                         global::System.Nullable<long> Original_houseNumberAvailable) {
-                ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[0])).Value = ((long)(Original_id));
+                this.Adapter.DeleteCommand.Parameters[0].Value = ((long)(Original_id));
                 if ((Original_type.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = ((long)(Original_type.Value));
+                    this.Adapter.DeleteCommand.Parameters[1].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[2].Value = ((long)(Original_type.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[1])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[2])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[1].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[2].Value = global::System.DBNull.Value;
                 }
                 if ((Original_name == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[3].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[4].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[3])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[4])).Value = ((string)(Original_name));
+                    this.Adapter.DeleteCommand.Parameters[3].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[4].Value = ((string)(Original_name));
                 }
                 if ((Original_countryCode.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = ((long)(Original_countryCode.Value));
+                    this.Adapter.DeleteCommand.Parameters[5].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[6].Value = ((long)(Original_countryCode.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[5])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[6])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[5].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[6].Value = global::System.DBNull.Value;
                 }
                 if ((Original_country == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[7].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[8].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[7])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[8])).Value = ((string)(Original_country));
+                    this.Adapter.DeleteCommand.Parameters[7].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[8].Value = ((string)(Original_country));
                 }
                 if ((Original_zip == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[9].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[10].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[9])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[10])).Value = ((string)(Original_zip));
+                    this.Adapter.DeleteCommand.Parameters[9].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[10].Value = ((string)(Original_zip));
                 }
                 if ((Original_city == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[11].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[12].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[11])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[12])).Value = ((string)(Original_city));
+                    this.Adapter.DeleteCommand.Parameters[11].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[12].Value = ((string)(Original_city));
                 }
                 if ((Original_street == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[13].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[14].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[13])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[14])).Value = ((string)(Original_street));
+                    this.Adapter.DeleteCommand.Parameters[13].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[14].Value = ((string)(Original_street));
                 }
                 if ((Original_hnr == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[15].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[16].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[15])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[16])).Value = ((string)(Original_hnr));
+                    this.Adapter.DeleteCommand.Parameters[15].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[16].Value = ((string)(Original_hnr));
                 }
                 if ((Original_geocoderType.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = ((long)(Original_geocoderType.Value));
+                    this.Adapter.DeleteCommand.Parameters[17].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[18].Value = ((long)(Original_geocoderType.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[17])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[18])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[17].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[18].Value = global::System.DBNull.Value;
                 }
                 if ((Original_poiAdditionalInfo == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[19].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[20].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[19])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[20])).Value = ((string)(Original_poiAdditionalInfo));
+                    this.Adapter.DeleteCommand.Parameters[19].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[20].Value = ((string)(Original_poiAdditionalInfo));
                 }
                 if ((Original_poiTelephoneNumber == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[21].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[22].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[21])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[22])).Value = ((string)(Original_poiTelephoneNumber));
+                    this.Adapter.DeleteCommand.Parameters[21].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[22].Value = ((string)(Original_poiTelephoneNumber));
                 }
                 if ((Original_state == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[23].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[24].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[23])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[24])).Value = ((string)(Original_state));
+                    this.Adapter.DeleteCommand.Parameters[23].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[24].Value = ((string)(Original_state));
                 }
                 if ((Original_sideStreet == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[25].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[26].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[25])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[26])).Value = ((string)(Original_sideStreet));
+                    this.Adapter.DeleteCommand.Parameters[25].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[26].Value = ((string)(Original_sideStreet));
                 }
                 if ((Original_poiSearchType.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = ((long)(Original_poiSearchType.Value));
+                    this.Adapter.DeleteCommand.Parameters[27].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[28].Value = ((long)(Original_poiSearchType.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[27])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[28])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[27].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[28].Value = global::System.DBNull.Value;
                 }
                 if ((Original_order1 == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[29].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[30].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[29])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[30])).Value = ((string)(Original_order1));
+                    this.Adapter.DeleteCommand.Parameters[29].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[30].Value = ((string)(Original_order1));
                 }
                 if ((Original_suburb == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[32])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[31].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[32].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[31])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[32])).Value = ((string)(Original_suburb));
+                    this.Adapter.DeleteCommand.Parameters[31].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[32].Value = ((string)(Original_suburb));
                 }
                 if ((Original_regionCodeData == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[33])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[33].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[34].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[33])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[34])).Value = ((string)(Original_regionCodeData));
+                    this.Adapter.DeleteCommand.Parameters[33].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[34].Value = ((string)(Original_regionCodeData));
                 }
                 if ((Original_hotelPoiType.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = ((long)(Original_hotelPoiType.Value));
+                    this.Adapter.DeleteCommand.Parameters[35].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[36].Value = ((long)(Original_hotelPoiType.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[35])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[36])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[35].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[36].Value = global::System.DBNull.Value;
                 }
                 if ((Original_hotelRating.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[38])).Value = ((long)(Original_hotelRating.Value));
+                    this.Adapter.DeleteCommand.Parameters[37].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[38].Value = ((long)(Original_hotelRating.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[37])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[38])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[37].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[38].Value = global::System.DBNull.Value;
                 }
                 if ((Original_hotelPriceCategory.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[39])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = ((long)(Original_hotelPriceCategory.Value));
+                    this.Adapter.DeleteCommand.Parameters[39].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[40].Value = ((long)(Original_hotelPriceCategory.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[39])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[40])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[39].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[40].Value = global::System.DBNull.Value;
                 }
                 if ((Original_hotelAmenities.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = ((long)(Original_hotelAmenities.Value));
+                    this.Adapter.DeleteCommand.Parameters[41].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[42].Value = ((long)(Original_hotelAmenities.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[41])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[42])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[41].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[42].Value = global::System.DBNull.Value;
                 }
                 if ((Original_hotelAlternateTelephoneNumber == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[43].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[44].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[43])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[44])).Value = ((string)(Original_hotelAlternateTelephoneNumber));
+                    this.Adapter.DeleteCommand.Parameters[43].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[44].Value = ((string)(Original_hotelAlternateTelephoneNumber));
                 }
                 if ((Original_cityTransliteration == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[46])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[45].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[46].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[45])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[46])).Value = ((string)(Original_cityTransliteration));
+                    this.Adapter.DeleteCommand.Parameters[45].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[46].Value = ((string)(Original_cityTransliteration));
                 }
                 if ((Original_streetTransliteration == null)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[47])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[48])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[47].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[48].Value = global::System.DBNull.Value;
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[47])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[48])).Value = ((string)(Original_streetTransliteration));
+                    this.Adapter.DeleteCommand.Parameters[47].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[48].Value = ((string)(Original_streetTransliteration));
                 }
                 if ((Original_resultSource.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[49])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[50])).Value = ((long)(Original_resultSource.Value));
+                    this.Adapter.DeleteCommand.Parameters[49].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[50].Value = ((long)(Original_resultSource.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[49])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[50])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[49].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[50].Value = global::System.DBNull.Value;
                 }
                 if ((Original_houseNumberType.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[51])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[52])).Value = ((long)(Original_houseNumberType.Value));
+                    this.Adapter.DeleteCommand.Parameters[51].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[52].Value = ((long)(Original_houseNumberType.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[51])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[52])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[51].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[52].Value = global::System.DBNull.Value;
                 }
                 if ((Original_poi24hFlag.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[53])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[54])).Value = ((long)(Original_poi24hFlag.Value));
+                    this.Adapter.DeleteCommand.Parameters[53].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[54].Value = ((long)(Original_poi24hFlag.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[53])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[54])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[53].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[54].Value = global::System.DBNull.Value;
                 }
                 if ((Original_poiTypeId.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[55])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[56])).Value = ((long)(Original_poiTypeId.Value));
+                    this.Adapter.DeleteCommand.Parameters[55].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[56].Value = ((long)(Original_poiTypeId.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[55])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[56])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[55].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[56].Value = global::System.DBNull.Value;
                 }
                 if ((Original_poiExtensionType.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[57])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[58])).Value = ((long)(Original_poiExtensionType.Value));
+                    this.Adapter.DeleteCommand.Parameters[57].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[58].Value = ((long)(Original_poiExtensionType.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[57])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[58])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[57].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[58].Value = global::System.DBNull.Value;
                 }
                 if ((Original_houseNumberAvailable.HasValue == true)) {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[59])).Value = ((object)(0));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[60])).Value = ((long)(Original_houseNumberAvailable.Value));
+                    this.Adapter.DeleteCommand.Parameters[59].Value = ((object)(0));
+                    this.Adapter.DeleteCommand.Parameters[60].Value = ((long)(Original_houseNumberAvailable.Value));
                 }
                 else {
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[59])).Value = ((object)(1));
-                    ((global::System.Data.Common.DbParameter)(this.Adapter.DeleteCommand.Parameters[60])).Value = global::System.DBNull.Value;
+                    this.Adapter.DeleteCommand.Parameters[59].Value = ((object)(1));
+                    this.Adapter.DeleteCommand.Parameters[60].Value = global::System.DBNull.Value;
                 }
-                global::System.Data.ConnectionState previousConnectionState = ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).State;
-                if (((((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).State & global::System.Data.ConnectionState.Open) 
+                global::System.Data.ConnectionState previousConnectionState = this.Adapter.DeleteCommand.Connection.State;
+                if (((this.Adapter.DeleteCommand.Connection.State & global::System.Data.ConnectionState.Open) 
                             != global::System.Data.ConnectionState.Open)) {
-                    ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).Open();
+                    this.Adapter.DeleteCommand.Connection.Open();
                 }
                 try {
-                    int returnValue = ((global::System.Data.Common.DbCommand)(this.Adapter.DeleteCommand)).ExecuteNonQuery();
+                    int returnValue = this.Adapter.DeleteCommand.ExecuteNonQuery();
                     return returnValue;
                 }
                 finally {
                     if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
-                        ((global::System.Data.Common.DbConnection)(this.Adapter.DeleteCommand.Connection)).Close();
+                        this.Adapter.DeleteCommand.Connection.Close();
                     }
                 }
             }
