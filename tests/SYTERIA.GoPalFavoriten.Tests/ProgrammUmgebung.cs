@@ -46,6 +46,8 @@ namespace SYTERIA.GoPalFavoriten.Tests
             foreach (string pfad in new[] { this.PfadDb, this.PfadRouten, this.PfadRoutenSave, this.PfadTracks, this.PfadPoi })
                 Directory.CreateDirectory(pfad);
             Directory.CreateDirectory(this.Verzeichnis + "config");
+            // Monos Dateidialog beginnt im gemerkten Ordner (~/.mono/mwf_config), der fehlen kann: hier die Umgebung
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", this.Verzeichnis });
 
             this.Parameter["Language"] = "de-DE";
             this.Parameter["OhneRapi"] = "False";
