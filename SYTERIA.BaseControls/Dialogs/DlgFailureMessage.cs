@@ -214,20 +214,25 @@ namespace SYTERIA.BaseControls.Dialogs
 			{
 				throw new ArgumentNullException("commonException");
 			}
-			IntPtr hLogon = WindowsIdentity.GetCurrent().Token;
+			WindowsIdentity current = WindowsIdentity.GetCurrent();
+			IntPtr hLogon = current.Token;
 			WindowsIdentity identity = new WindowsIdentity(hLogon);
 
 			Assembly assembly = loadAssemblyFromFile(Application.ExecutablePath);
 			string[] assemblyInfos = assembly.FullName.Split(new char[] { ',' });
 
-			lblMessage.Text = commonException.Message.Length == 0 ? commonException.InnerException.Message : commonException.Message;
-			lblObject.Text = commonException.Message.Length == 0 ? commonException.InnerException.Source : commonException.Source;
-			lblCommonException.Text = commonException.Message.Length == 0 ? commonException.InnerException.GetType().FullName : commonException.GetType().FullName;
+			// ohne eigene Meldung wird die innere Ausnahme gezeigt, sofern es eine gibt
+			Exception gezeigt = commonException.Message.Length == 0 && commonException.InnerException != null ? commonException.InnerException : commonException;
+			lblMessage.Text = gezeigt.Message;
+			lblObject.Text = gezeigt.Source;
+			lblCommonException.Text = gezeigt.GetType().FullName;
 			lblBenutzer.Text = identity.Name;
+			identity.Dispose();
+			current.Dispose();
 			lblDatum.Text = System.DateTime.Now.ToLongDateString() + " / " + System.DateTime.Now.ToLongTimeString();
 			lblBetriebssystem.Text = System.Environment.Version.ToString() + " / " + assemblyInfos[1].Substring(assemblyInfos[1].IndexOf("=") + 1);
 			lblKultur.Text = System.Threading.Thread.CurrentThread.CurrentCulture.DisplayName;
-			lblStack.Text = commonException.Message.Length == 0 ? commonException.InnerException.StackTrace : commonException.StackTrace;
+			lblStack.Text = gezeigt.StackTrace;
 		}
 
 		private static Assembly loadAssemblyFromFile(string file)

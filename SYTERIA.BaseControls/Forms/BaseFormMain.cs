@@ -1569,8 +1569,8 @@ namespace SYTERIA.BaseControls.Forms
         /// </summary>
         private void OnAbout(object sender, EventArgs e)
         {
-            BaseAboutForm dlg = new BaseAboutForm(System.Reflection.Assembly.GetAssembly(this.GetType()), this.Text);
-            dlg.ShowDialog();
+            using (BaseAboutForm dlg = new BaseAboutForm(System.Reflection.Assembly.GetAssembly(this.GetType()), this.Text))
+                dlg.ShowDialog();
         }
         private void OnAusschneiden(object sender, EventArgs e)
         {

@@ -14,9 +14,9 @@ namespace SYTERIA.BaseControls.Forms
 		public BaseSplash()
 		{
 			InitializeComponent();
-			// das Startbild schliesst sich selbst in seinem Thread, sobald das Programm geladen ist
+			// das Startbild schliesst sich selbst in seinem Thread, sobald das Programm geladen ist; der Timer endet damit
 			this.timerGeladen.Interval = 100;
-			this.timerGeladen.Tick += delegate(object sender, EventArgs e) { if (programmGeladen) this.Close(); };
+			this.timerGeladen.Tick += delegate(object sender, EventArgs e) { if (programmGeladen) { this.timerGeladen.Dispose(); this.Close(); } };
 			this.timerGeladen.Start();
 		}
 

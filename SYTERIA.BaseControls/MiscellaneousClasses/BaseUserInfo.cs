@@ -16,9 +16,12 @@ namespace SYTERIA.BaseControls.MiscellaneousClasses
 		public BaseUserInfo()
 		{
 			windowsUserId = "Unknown";
-			IntPtr hLogon = WindowsIdentity.GetCurrent().Token;
+			WindowsIdentity current = WindowsIdentity.GetCurrent();
+			IntPtr hLogon = current.Token;
 			WindowsIdentity identity = new WindowsIdentity(hLogon);
 			windowsUserId = identity.Name.Substring(identity.Name.LastIndexOf("\\") + 1);
+			identity.Dispose();
+			current.Dispose();
 		}
 
 		public string WindowsUserId
