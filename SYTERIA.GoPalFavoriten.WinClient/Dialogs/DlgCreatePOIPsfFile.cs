@@ -369,6 +369,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
                 psfStarterInfo.WindowStyle = ProcessWindowStyle.Hidden;
                 Process psfStarter = Process.Start(psfStarterInfo);
                 psfStarter.WaitForExit();
+                // das PSF-Programm meldet einen Fehler: nichts kopieren, der Dialog erscheint wieder
+                if (psfStarter.ExitCode != 0) return false;
                 
                 this.failureMessage = Resources.CreatePOICompletePSF;
             }

@@ -134,7 +134,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
                         DataRow[] findrow = this.syteriaNETGoPalDS.POITypen.Select("poitypenr = " + row.poiTypeId.ToString());
                         if (findrow.Length == 1)
                             row.poiTypeId = Convert.ToInt64(findrow[0]["poitypeid"]);
-                        else throw new Exception("poistruktur korrupt, poitypenr = " + row.poiTypeBezeichnungId.ToString() + " nicht eindeutig ");
+                        else throw new Exception("poistruktur korrupt, poitypenr = " + row.poiTypeId.ToString() + " nicht eindeutig ");
                     }
                 }
             }
@@ -142,7 +142,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Dialogs
             tmpCmd.CommandText = "commit";
             tmpCmd.ExecuteScalar();
             }
-            catch (SQLiteException ex)
+            catch (Exception ex)
             {
                 tmpCmd.CommandText = "rollback";
                 tmpCmd.ExecuteScalar();

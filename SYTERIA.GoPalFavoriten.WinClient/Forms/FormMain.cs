@@ -441,8 +441,8 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             }
             else
             {
-                double breite = Convert.ToDouble(ctrl.TxtBreiteDezimal.Text);
-                double laenge = Convert.ToDouble(ctrl.TxtLaengeDezimal.Text);
+                double breite, laenge;
+                if (!double.TryParse(ctrl.TxtBreiteDezimal.Text, out breite) || !double.TryParse(ctrl.TxtLaengeDezimal.Text, out laenge)) return;
                 this.mapService.SetPinInMap(string.Empty, breite, laenge, true);
                 this.mapService.CenterMap(breite, laenge);
             }

@@ -117,7 +117,9 @@ namespace SYTERIA.GoPalFavoriten.WinClient.UserControls {
 			bool ok = true;
 			try {
 				double wert = Convert.ToDouble(((Control)feld).Text);
-				if (wert > 180 || wert < -180) ok = false;
+				// Breite bis 90 Grad, Laenge bis 180 Grad
+				double grenze = ((Control)feld).Name.StartsWith("txtBreite") ? 90 : 180;
+				if (wert > grenze || wert < -grenze) ok = false;
 				if (wert < 0 && !minus) ok = false;
 				if (!nachkomma) Convert.ToInt32(((Control)feld).Text);
 			}
