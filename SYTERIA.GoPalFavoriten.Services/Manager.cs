@@ -70,11 +70,13 @@ namespace SYTERIA.GoPalFavoriten.Services
 
         public string WindowsUserId()
         {
-            IntPtr winToken = WindowsIdentity.GetCurrent().Token;
+            using (WindowsIdentity current = WindowsIdentity.GetCurrent())
+            {
+                IntPtr winToken = current.Token;
 
-            WindowsIdentity wi = new WindowsIdentity(winToken);
-
-            return wi.Name.Substring(wi.Name.LastIndexOf(@"\") + 1);
+                using (WindowsIdentity wi = new WindowsIdentity(winToken))
+                    return wi.Name.Substring(wi.Name.LastIndexOf(@"\") + 1);
+            }
         }
         
         public int MachEinenInt(object obj)
@@ -277,6 +279,10 @@ namespace SYTERIA.GoPalFavoriten.Services
                 }
 
                 throw e;
+            }
+            finally
+            {
+                myCommand.Dispose();
             }
 
             return newId;
@@ -526,8 +532,8 @@ namespace SYTERIA.GoPalFavoriten.Services
                 //modified Row
                 if (dr[0].RowState == DataRowState.Modified)
                 {
-                    //Prüfen ob der Countrycode einen geaenderten Wert hat und somit auch die Hierarchie im Ziel-Baum angepasst werden muss
-                    if (dr[0]["countryCode"] != dr[0]["countryCode", DataRowVersion.Original])
+                    //Prüfen ob der Typ oder der Countrycode einen geaenderten Wert hat und somit auch die Hierarchie im Ziel-Baum angepasst werden muss
+                    if (!dr[0]["countryCode"].Equals(dr[0]["countryCode", DataRowVersion.Original]) || !dr[0]["type"].Equals(dr[0]["type", DataRowVersion.Original]))
                         result = true;
                 }
             }
@@ -626,7 +632,7 @@ namespace SYTERIA.GoPalFavoriten.Services
             {
                 ccNode.Text = this.GetTextFromTextTable(GoPalEnumTextTypes.GeoCountryCode, cc);
                 GoPalTreeNodeInfo tnInfo;
-                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Type, cc, false);
+                tnInfo = new GoPalTreeNodeInfo(GopalTreeNodeType.Country, cc, false);
                 ccNode.Tag = tnInfo;
                 typeNode.Nodes.Add(ccNode);
             }
@@ -822,8 +828,9 @@ namespace SYTERIA.GoPalFavoriten.Services
 		
 		public double DistanceBetween2Points(double latitude1, double longitude1, double latitude2, double longitude2)
         {
-            return Math.Round(Math.Acos(Math.Sin(latitude1 * Math.PI / 180) * Math.Sin(latitude2 * Math.PI / 180) + Math.Cos(latitude1 * Math.PI / 180)
-                                  * Math.Cos(latitude2 * Math.PI / 180) * Math.Cos((longitude2 - longitude1) * (Math.PI / 180))) * 6371000, 1, MidpointRounding.AwayFromZero);
+            //Rundungsfehler bei (fast) gleichen Punkten: der Arkuskosinus bekommt hoechstens 1
+            return Math.Round(Math.Acos(Math.Min(1, Math.Sin(latitude1 * Math.PI / 180) * Math.Sin(latitude2 * Math.PI / 180) + Math.Cos(latitude1 * Math.PI / 180)
+                                  * Math.Cos(latitude2 * Math.PI / 180) * Math.Cos((longitude2 - longitude1) * (Math.PI / 180)))) * 6371000, 1, MidpointRounding.AwayFromZero);
 
         }
 		

@@ -58,9 +58,10 @@ namespace SYTERIA.GoPalFavoriten.Services
             xmlDocument.XmlResolver = null;
             try
             {
-                xmlDocument.Load(dokument);
+                //auch eine nicht lesbare Datei laesst keine vorher gelesene Route stehen
                 destinationsDS.RoutenStamm.Clear();
                 destinationsDS.Routen.Clear();
+                xmlDocument.Load(dokument);
 
                 //Stammdaten (v10) Header der Route
                 Destinations.RoutenStammRow stammRow = manager.NewStammRow(destinationsDS);
@@ -505,6 +506,10 @@ namespace SYTERIA.GoPalFavoriten.Services
             else
             {
                 xmlDocument.RemoveAll();
+
+                //Erstelle die Deklaration
+                XmlNode xDocumentDeclaration = xmlDocument.CreateXmlDeclaration("1.0", encoding, null);
+                xmlDocument.AppendChild(xDocumentDeclaration);
 
                 //Erstelle den Stammknoten
                 routeNode = xmlDocument.CreateElement(rootNodeName);
