@@ -160,7 +160,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
         }
 
         /// <summary>
-        /// Auswahlfeld: nur die Wahl des Benutzers (Maus oder Tastatur, das Feld hat den Fokus) schreibt die Spalte; ein Wert,
+        /// Auswahlfeld: nur die Wahl des Benutzers (Maus, auch ohne Fokus; Tastatur, das Feld hat den Fokus) schreibt die Spalte; ein Wert,
         /// den die Liste nicht kennt, bleibt beim Ansehen erhalten (Mono: SelectionChangeCommitted nur beim Mausklick)
         /// </summary>
         private static void bindeAuswahl(ComboBox feld, Binding binding)
@@ -168,6 +168,7 @@ namespace SYTERIA.GoPalFavoriten.WinClient.Forms
             binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
             feld.DataBindings.Add(binding);
             feld.SelectedIndexChanged += delegate { if (feld.Focused && feld.SelectedIndex >= 0) binding.WriteValue(); };
+            feld.SelectionChangeCommitted += delegate { binding.WriteValue(); };
         }
 
         /// <summary>

@@ -178,6 +178,31 @@ namespace SYTERIA.GoPalFavoriten.Tests
         }
 
         [Fact]
+        public void MitDerMausGewaehltesLandWirdOhneFokusGespeichert()
+        {
+            using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
+            {
+                umgebung.Favorit("Heim", "Bonn");
+                FormMain form = umgebung.Starten();
+                waehle(form, "trvFavoriten", "Heim");
+                ComboBox land = ProgrammUmgebung.Steuerelement<ComboBox>(ProgrammUmgebung.Steuerelement<CtrlAdressData>(form, "ctrlAdressDataFavorit"), "cbxCountryCode");
+                Assert.False(land.Focused);
+
+                // Liste aufklappen, Maustaste ueber dem zweiten sichtbaren Eintrag loslassen (WM_LBUTTONUP an Monos Liste)
+                land.DroppedDown = true;
+                Control liste = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(land);
+                int y = land.ItemHeight * 3 / 2;
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(liste, new object[] { Message.Create(liste.Handle, 0x202, IntPtr.Zero, (IntPtr)((y << 16) | 5)) });
+                Application.DoEvents();
+                klick(form, BaseEnumUserAction.DoSaveFavorite);
+
+                Assert.NotEqual(276, land.SelectedValue);
+                Assert.Equal(land.SelectedValue.ToString(), abfrage(umgebung.FavoritenDatei, "SELECT countryCode FROM destinations").ToString());
+            }
+        }
+
+        [Fact]
         public void RouteAnlegenAlsXmlSpeichernOeffnenUndLoeschen()
         {
             using (ProgrammUmgebung umgebung = new ProgrammUmgebung())
